@@ -1,0 +1,1080 @@
+using System;
+using ProtoBuf.Meta;
+using ProtoBuf;
+
+namespace Client.Unity
+{
+	public sealed partial class Serializer : TypeModel
+	{
+		/// <summary>
+		/// Picks the typed Read for a numeric type key and hands it the existing instance, if any,
+		/// so incoming fields are merged into it. Each key is the type's position in this model's
+		/// type list, so the cases must stay in the same order as that list. Inserting or removing
+		/// a type shifts every key after it, and old keys would then reach the wrong reader.
+		/// </summary>
+		protected internal object Deserialize(int knownType, object value, ProtoBuf.ProtoReader source)
+		{
+			// Every branch casts the object to the type its key names. If value holds any other
+			// type, the cast throws InvalidCastException before anything is read.
+			switch(knownType)
+			{
+			// A key outside 0 to 432 reads nothing and yields null rather than throwing, so the
+			// caller has to treat null as "no reader for this key".
+			default: return null;
+			// For message classes a null value passes through the cast unchanged, so a single cast
+			// covers both a fresh read and a merge into an existing object.
+			case 0:
+				return Read((Message.Module.Authentication.CancelWithdraw)value, source);
+			case 1:
+				return Read((Message.Module.Authentication.CreateAccount)value, source);
+			case 2:
+				return Read((Message.Module.Authentication.Encript)value, source);
+			case 3:
+				return Read((Message.Module.Authentication.HandShake)value, source);
+			case 4:
+				return Read((Message.Module.Authentication.Login)value, source);
+			case 5:
+				// ErrorCode here is a value type. Unboxing a null object to it would throw
+				// NullReferenceException, so null has to be checked before the cast.
+				if(value != null)
+				{
+					return Read((Message.Module.Authentication.Login.ErrorCode)value, source);
+				}
+				// With no existing value the read starts from default(ErrorCode), which is the
+				// enum member with numeric value 0.
+				return Read(default(Message.Module.Authentication.Login.ErrorCode), source);
+			case 6:
+				return Read((Message.Module.Authentication.SpeedHackDetected)value, source);
+			case 7:
+				return Read((Message.Module.Authentication.UserInfo)value, source);
+			case 8:
+				return Read((Message.Module.Authentication.Withdraw)value, source);
+			case 9:
+				return Read((Message.Module.Colosseum.Clear)value, source);
+			case 10:
+				// Same null guard as key 5, because unboxing null to this nested enum would throw.
+				if(value != null)
+				{
+					return Read((Message.Module.Colosseum.Clear.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Colosseum.Clear.ErrorCode), source);
+			case 11:
+				return Read((Message.Module.Colosseum.GuildRanking)value, source);
+			case 12:
+				return Read((Message.Module.Colosseum.PersnalInfo)value, source);
+			case 13:
+				return Read((Message.Module.Colosseum.PersnalRanking)value, source);
+			case 14:
+				return Read((Message.Module.Colosseum.Preset)value, source);
+			case 15:
+				return Read((Message.Module.Colosseum.Search)value, source);
+			case 16:
+				// Same null guard for the Search error enum. The fallback is again the zero value
+				// of the enum.
+				if(value != null)
+				{
+					return Read((Message.Module.Colosseum.Search.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Colosseum.Search.ErrorCode), source);
+			case 17:
+				return Read((Message.Module.Guild.AcceptInvite)value, source);
+			case 18:
+				if(value != null)
+				{
+					return Read((Message.Module.Guild.AcceptInvite.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Guild.AcceptInvite.ErrorCode), source);
+			case 19:
+				return Read((Message.Module.Guild.AcceptJoin)value, source);
+			case 20:
+				if(value != null)
+				{
+					return Read((Message.Module.Guild.AcceptJoin.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Guild.AcceptJoin.ErrorCode), source);
+			case 21:
+				return Read((Message.Module.Guild.CancelJoinGuild)value, source);
+			case 22:
+				return Read((Message.Module.Guild.ChangeGuildSetting)value, source);
+			case 23:
+				return Read((Message.Module.Guild.Chat)value, source);
+			case 24:
+				if(value != null)
+				{
+					return Read((Message.Module.Guild.Chat.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Guild.Chat.ErrorCode), source);
+			case 25:
+				return Read((Message.Module.Guild.CreateGuild)value, source);
+			case 26:
+				if(value != null)
+				{
+					return Read((Message.Module.Guild.CreateGuild.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Guild.CreateGuild.ErrorCode), source);
+			case 27:
+				return Read((Message.Module.Guild.DropMember)value, source);
+			case 28:
+				if(value != null)
+				{
+					return Read((Message.Module.Guild.DropMember.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Guild.DropMember.ErrorCode), source);
+			case 29:
+				return Read((Message.Module.Guild.GetGuildWarsGuildList)value, source);
+			case 30:
+				return Read((Message.Module.Guild.GetGuildWarsGuildList.Info)value, source);
+			case 31:
+				return Read((Message.Module.Guild.GetGuildWarsMemberList)value, source);
+			case 32:
+				return Read((Message.Module.Guild.GetGuildWarsMemberList.Info)value, source);
+			case 33:
+				return Read((Message.Module.Guild.GuildInfomation)value, source);
+			case 34:
+				return Read((Message.Module.Guild.GuildMembers)value, source);
+			case 35:
+				if(value != null)
+				{
+					return Read((Message.Module.Guild.GuildMembers.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Guild.GuildMembers.ErrorCode), source);
+			case 36:
+				return Read((Message.Module.Guild.GuildWarsAttackBegin)value, source);
+			case 37:
+				return Read((Message.Module.Guild.GuildWarsAttackCancel)value, source);
+			case 38:
+				return Read((Message.Module.Guild.GuildWarsAttackClear)value, source);
+			case 39:
+				return Read((Message.Module.Guild.GuildWarsMemberState)value, source);
+			case 40:
+				return Read((Message.Module.Guild.GuildWarsTime)value, source);
+			case 41:
+				return Read((Message.Module.Guild.IsGuildMember)value, source);
+			case 42:
+				return Read((Message.Module.Guild.LeaveGuild)value, source);
+			case 43:
+				if(value != null)
+				{
+					return Read((Message.Module.Guild.LeaveGuild.ErrorCode)value, source);
+				}
+				return Read(default(Message.Module.Guild.LeaveGuild.ErrorCode), source);
+			case 44:
+				return Read((Message.Module.Guild.Mandate)value, source);
+			case 45:
+				// From here on, many keys call the _N helper whose number matches the key instead
+				// of writing the read inline. The key and the helper number have to be changed
+				// together.
+				return _45(value, source);
+			case 46:
+				return Read((Message.Module.Guild.NameChange)value, source);
+			case 47:
+				return _47(value, source);
+			case 48:
+				return Read((Message.Module.Guild.RegistGuildWars)value, source);
+			case 49:
+				return Read((Message.Module.Guild.RejectInvite)value, source);
+			case 50:
+				return Read((Message.Module.Guild.RejectJoin)value, source);
+			case 51:
+				return _51(value, source);
+			case 52:
+				return Read((Message.Module.Guild.RequestInvite)value, source);
+			case 53:
+				return _53(value, source);
+			case 54:
+				return Read((Message.Module.Guild.RequestInviteList)value, source);
+			case 55:
+				return Read((Message.Module.Guild.RequestInviteList.Info)value, source);
+			case 56:
+				return Read((Message.Module.Guild.RequestJoin)value, source);
+			case 57:
+				return _57(value, source);
+			case 58:
+				return Read((Message.Module.Guild.RequestJoinList)value, source);
+			case 59:
+				return Read((Message.Module.Guild.RequestJoinList.Info)value, source);
+			case 60:
+				return Read((Message.Module.Guild.Searching)value, source);
+			case 61:
+				return Read((Message.Module.Guild.Searching.Info)value, source);
+			case 62:
+				return Read((Message.Module.Guild.ToggleGuildWarMember)value, source);
+			case 63:
+				return Read((Message.Module.Guild.UpdateMemberGrade)value, source);
+			case 64:
+				return _64(value, source);
+			case 65:
+				return Read((Message.Module.Guild.WaitAcceptInviteList)value, source);
+			case 66:
+				return Read((Message.Module.Guild.WaitAcceptInviteList.Info)value, source);
+			case 67:
+				return Read((Message.Module.Guild.WaitAcceptJoinList)value, source);
+			case 68:
+				return Read((Message.Module.Guild.WaitAcceptJoinList.Info)value, source);
+			case 69:
+				return Read((Message.Module.Play.ArenaClear)value, source);
+			case 70:
+				return _70(value, source);
+			case 71:
+				return Read((Message.Module.Play.ArenaStart)value, source);
+			case 72:
+				return _72(value, source);
+			case 73:
+				return Read((Message.Module.Play.CoinModeClear)value, source);
+			case 74:
+				return _74(value, source);
+			case 75:
+				return Read((Message.Module.Play.CoinModeStart)value, source);
+			case 76:
+				return _76(value, source);
+			case 77:
+				return Read((Message.Module.Play.DeleteCharacter)value, source);
+			case 78:
+				return _78(value, source);
+			case 79:
+				return Read((Message.Module.Play.ExhibitionMatchClear)value, source);
+			case 80:
+				return Read((Message.Module.Play.ExhibitionMatchStart)value, source);
+			case 81:
+				return Read((Message.Module.Play.GoldenRegionClear)value, source);
+			case 82:
+				return _82(value, source);
+			case 83:
+				return Read((Message.Module.Play.GoldenRegionStart)value, source);
+			case 84:
+				return _84(value, source);
+			case 85:
+				return Read((Message.Module.Play.GunpowerRecharge)value, source);
+			case 86:
+				return _86(value, source);
+			case 87:
+				return Read((Message.Module.Play.HgihkurdClear)value, source);
+			case 88:
+				return _88(value, source);
+			case 89:
+				return Read((Message.Module.Play.HgihkurdStart)value, source);
+			case 90:
+				return _90(value, source);
+			case 91:
+				return Read((Message.Module.Play.RegionClear)value, source);
+			case 92:
+				return _92(value, source);
+			case 93:
+				return Read((Message.Module.Play.RegionExtensionClear)value, source);
+			case 94:
+				return _94(value, source);
+			case 95:
+				return Read((Message.Module.Play.RegionExtensionStart)value, source);
+			case 96:
+				return _96(value, source);
+			case 97:
+				return Read((Message.Module.Play.RegionStart)value, source);
+			case 98:
+				return _98(value, source);
+			case 99:
+				return Read((Message.Module.Play.TutorialNickName)value, source);
+			case 100:
+				return _100(value, source);
+			case 101:
+				return Read((Message.Module.Play.TutorialStep)value, source);
+			case 102:
+				return Read((Message.Module.Play.WorldPvPActive)value, source);
+			case 103:
+				return Read((Message.Module.Play.WorldPvPClear)value, source);
+			case 104:
+				return _104(value, source);
+			case 105:
+				return Read((Message.Module.Play.WorldPvPClearEx)value, source);
+			case 106:
+				return _106(value, source);
+			case 107:
+				return Read((Message.Module.Play.WorldPvPRevengeClear)value, source);
+			case 108:
+				return _108(value, source);
+			case 109:
+				return Read((Message.Module.Play.WorldPvPRevengeStart)value, source);
+			case 110:
+				return _110(value, source);
+			case 111:
+				return Read((Message.Module.Play.WorldPvPStart)value, source);
+			case 112:
+				return _112(value, source);
+			case 113:
+				return Read((Message.Module.Plunder.GuildRanking)value, source);
+			case 114:
+				return Read((Message.Module.Plunder.History)value, source);
+			case 115:
+				return Read((Message.Module.Plunder.History.Info)value, source);
+			case 116:
+				return Read((Message.Module.Plunder.PersnalInfo)value, source);
+			case 117:
+				return Read((Message.Module.Plunder.PersnalRanking)value, source);
+			case 118:
+				return Read((Message.Module.Plunder.PlunderArrive)value, source);
+			case 119:
+				return Read((Message.Module.Plunder.PlunderBuff)value, source);
+			case 120:
+				return _120(value, source);
+			case 121:
+				return Read((Message.Module.Plunder.PlunderClear)value, source);
+			case 122:
+				return _122(value, source);
+			case 123:
+				return Read((Message.Module.Plunder.PlunderStart)value, source);
+			case 124:
+				return _124(value, source);
+			case 125:
+				return Read((Message.Module.Plunder.Search)value, source);
+			case 126:
+				return _126(value, source);
+			case 127:
+				return Read((Message.Module.Plunder.Search.Info)value, source);
+			case 128:
+				return Read((Message.Module.Plunder.TakeTreasure)value, source);
+			case 129:
+				return _129(value, source);
+			case 130:
+				return Read((Message.Module.Plunder.UnderAttack)value, source);
+			case 131:
+				return Read((Message.Module.Port.AddTrainingSlot)value, source);
+			case 132:
+				return _132(value, source);
+			case 133:
+				return Read((Message.Module.Port.AddTrapSlot)value, source);
+			case 134:
+				return _134(value, source);
+			case 135:
+				return Read((Message.Module.Port.AssembleCard)value, source);
+			case 136:
+				return _136(value, source);
+			case 137:
+				return Read((Message.Module.Port.Awake)value, source);
+			case 138:
+				return _138(value, source);
+			case 139:
+				return Read((Message.Module.Port.CancelTrainingPirate)value, source);
+			case 140:
+				return _140(value, source);
+			case 141:
+				return Read((Message.Module.Port.Combine)value, source);
+			case 142:
+				return _142(value, source);
+			case 143:
+				return Read((Message.Module.Port.CombineEx)value, source);
+			case 144:
+				return _144(value, source);
+			case 145:
+				return Read((Message.Module.Port.CompleteTrainingPirate)value, source);
+			case 146:
+				return _146(value, source);
+			case 147:
+				return Read((Message.Module.Port.EnhanceAccessory)value, source);
+			case 148:
+				return Read((Message.Module.Port.EnhanceArmor)value, source);
+			case 149:
+				return Read((Message.Module.Port.EnhanceItem)value, source);
+			case 150:
+				return Read((Message.Module.Port.EnhanceWeapon)value, source);
+			case 151:
+				return Read((Message.Module.Port.EquipAccessory)value, source);
+			case 152:
+				return _152(value, source);
+			case 153:
+				return Read((Message.Module.Port.EquipArmor)value, source);
+			case 154:
+				return _154(value, source);
+			case 155:
+				return Read((Message.Module.Port.EquipEvolution)value, source);
+			case 156:
+				return _156(value, source);
+			case 157:
+				return Read((Message.Module.Port.EquipSkin)value, source);
+			case 158:
+				return _158(value, source);
+			case 159:
+				return Read((Message.Module.Port.EquipWeapon)value, source);
+			case 160:
+				return _160(value, source);
+			case 161:
+				return Read((Message.Module.Port.Evolution)value, source);
+			case 162:
+				return _162(value, source);
+			case 163:
+				return Read((Message.Module.Port.EvolutionEx)value, source);
+			case 164:
+				return _164(value, source);
+			case 165:
+				return Read((Message.Module.Port.FirePirates)value, source);
+			case 166:
+				return _166(value, source);
+			case 167:
+				return Read((Message.Module.Port.LearnShipSkill)value, source);
+			case 168:
+				return _168(value, source);
+			case 169:
+				return Read((Message.Module.Port.LoadWorldPvPReplay)value, source);
+			case 170:
+				return Read((Message.Module.Port.RefreshTrapSlot)value, source);
+			case 171:
+				return _171(value, source);
+			case 172:
+				return Read((Message.Module.Port.RollbackAwake)value, source);
+			case 173:
+				return _173(value, source);
+			case 174:
+				return Read((Message.Module.Port.SaveShip)value, source);
+			case 175:
+				return _175(value, source);
+			case 176:
+				return Read((Message.Module.Port.SaveShips)value, source);
+			case 177:
+				return _177(value, source);
+			case 178:
+				return Read((Message.Module.Port.SelectPreset)value, source);
+			case 179:
+				return _179(value, source);
+			case 180:
+				return Read((Message.Module.Port.SpellCoolDownDecrease)value, source);
+			case 181:
+				return Read((Message.Module.Port.ToggleFavorite)value, source);
+			case 182:
+				return Read((Message.Module.Port.TrainingPirate)value, source);
+			case 183:
+				return _183(value, source);
+			case 184:
+				return Read((Message.Module.Port.Transcendence)value, source);
+			case 185:
+				return Read((Message.Module.Port.TrapCoolDownDecrease)value, source);
+			case 186:
+				return Read((Message.Module.Port.UnequipItem)value, source);
+			case 187:
+				return _187(value, source);
+			case 188:
+				return Read((Message.Module.Port.UpdateTrainingPirate)value, source);
+			case 189:
+				return _189(value, source);
+			case 190:
+				return Read((Message.Module.Port.UpgradeCannon)value, source);
+			case 191:
+				return _191(value, source);
+			case 192:
+				return Read((Message.Module.Port.UpgradeSpell)value, source);
+			case 193:
+				return _193(value, source);
+			case 194:
+				return Read((Message.Module.Port.UpgradeTrainingSlot)value, source);
+			case 195:
+				return _195(value, source);
+			case 196:
+				return Read((Message.Module.Port.UpgradeTrap)value, source);
+			case 197:
+				return _197(value, source);
+			case 198:
+				return Read((Message.Module.Port.UseBoostItem)value, source);
+			case 199:
+				return _199(value, source);
+			case 200:
+				return Read((Message.Module.Port.UseBoxItem)value, source);
+			case 201:
+				return _201(value, source);
+			case 202:
+				return Read((Message.Module.Port.UseExpItem)value, source);
+			case 203:
+				return _203(value, source);
+			case 204:
+				return Read((Message.Module.Port.UseRandomBoxItem)value, source);
+			case 205:
+				return _205(value, source);
+			case 206:
+				return Read((Message.Module.Port.UseSkillBook)value, source);
+			case 207:
+				return _207(value, source);
+			case 208:
+				return Read((Message.Module.PostBox.AddMail)value, source);
+			case 209:
+				return Read((Message.Module.PostBox.MailList)value, source);
+			case 210:
+				return Read((Message.Module.PostBox.OpenMail)value, source);
+			case 211:
+				return _211(value, source);
+			case 212:
+				return Read((Message.Module.PostBox.RemoveMail)value, source);
+			case 213:
+				return Read((Message.Module.Shop.Boost)value, source);
+			case 214:
+				return _214(value, source);
+			case 215:
+				return Read((Message.Module.Shop.BuyCannon)value, source);
+			case 216:
+				return _216(value, source);
+			case 217:
+				return Read((Message.Module.Shop.BuyDecoration)value, source);
+			case 218:
+				return _218(value, source);
+			case 219:
+				return Read((Message.Module.Shop.BuyMastTheme)value, source);
+			case 220:
+				return _220(value, source);
+			case 221:
+				return Read((Message.Module.Shop.BuyShip)value, source);
+			case 222:
+				return _222(value, source);
+			case 223:
+				return Read((Message.Module.Shop.BuyShopItem)value, source);
+			case 224:
+				return _224(value, source);
+			case 225:
+				return Read((Message.Module.Shop.ChangeName)value, source);
+			case 226:
+				return _226(value, source);
+			case 227:
+				return Read((Message.Module.Shop.DailyRewardTimeLeap)value, source);
+			case 228:
+				return _228(value, source);
+			case 229:
+				return Read((Message.Module.Shop.PurchaseItem)value, source);
+			case 230:
+				return Read((Message.Module.Shop.PurchaseItem.Info)value, source);
+			case 231:
+				return Read((Message.Module.Shop.RetryBoost)value, source);
+			case 232:
+				return _232(value, source);
+			case 233:
+				return Read((Message.Module.Shop.ReviveCollection)value, source);
+			case 234:
+				return _234(value, source);
+			case 235:
+				return Read((Message.Module.Social.AddFirend)value, source);
+			case 236:
+				return _236(value, source);
+			case 237:
+				return Read((Message.Module.Social.FriendList)value, source);
+			case 238:
+				return Read((Message.Module.Social.FriendList.Info)value, source);
+			case 239:
+				return Read((Message.Module.Social.RemoveFirend)value, source);
+			case 240:
+				return _240(value, source);
+			case 241:
+				return Read((Message.Module.Synchronize.AchievementAction)value, source);
+			case 242:
+				return Read((Message.Module.Synchronize.AddBoon)value, source);
+			case 243:
+				return Read((Message.Module.Synchronize.Ads)value, source);
+			case 244:
+				return Read((Message.Module.Synchronize.AreanaRanking)value, source);
+			case 245:
+				return Read((Message.Module.Synchronize.Boon)value, source);
+			case 246:
+				return Read((Message.Module.Synchronize.BoostCandidate)value, source);
+			case 247:
+				return Read((Message.Module.Synchronize.CharacterPiece)value, source);
+			case 248:
+				return Read((Message.Module.Synchronize.Chat)value, source);
+			case 249:
+				return _249(value, source);
+			case 250:
+				return Read((Message.Module.Synchronize.ConnectionCount)value, source);
+			case 251:
+				return Read((Message.Module.Synchronize.Currency)value, source);
+			case 252:
+				return Read((Message.Module.Synchronize.ErrorLog)value, source);
+			case 253:
+				return Read((Message.Module.Synchronize.Exception)value, source);
+			case 254:
+				return Read((Message.Module.Synchronize.GameServer)value, source);
+			case 255:
+				return Read((Message.Module.Synchronize.GetUserInfo)value, source);
+			case 256:
+				return Read((Message.Module.Synchronize.GuildChat)value, source);
+			case 257:
+				return Read((Message.Module.Synchronize.GuildChat.Data)value, source);
+			case 258:
+				return Read((Message.Module.Synchronize.LinkAccount)value, source);
+			case 259:
+				return Read((Message.Module.Synchronize.LoadReplay)value, source);
+			case 260:
+				return Read((Message.Module.Synchronize.Logout)value, source);
+			case 261:
+				return Read((Message.Module.Synchronize.MacAddress)value, source);
+			case 262:
+				return Read((Message.Module.Synchronize.Mission)value, source);
+			case 263:
+				return Read((Message.Module.Synchronize.Notification)value, source);
+			case 264:
+				return Read((Message.Module.Synchronize.PackageReward)value, source);
+			case 265:
+				return _265(value, source);
+			case 266:
+				return Read((Message.Module.Synchronize.PersnalWantedInfo)value, source);
+			case 267:
+				return Read((Message.Module.Synchronize.PersnalWantedRanking)value, source);
+			case 268:
+				return Read((Message.Module.Synchronize.Ping)value, source);
+			case 269:
+				return Read((Message.Module.Synchronize.PlanetArcadeScore)value, source);
+			case 270:
+				return Read((Message.Module.Synchronize.PurchaseCount)value, source);
+			case 271:
+				return Read((Message.Module.Synchronize.PurchaseCount.Info)value, source);
+			case 272:
+				return Read((Message.Module.Synchronize.RefreshBlackRudder)value, source);
+			case 273:
+				return Read((Message.Module.Synchronize.RefreshRudder)value, source);
+			case 274:
+				return Read((Message.Module.Synchronize.RefreshTicket)value, source);
+			case 275:
+				return Read((Message.Module.Synchronize.RewardAchievement)value, source);
+			case 276:
+				return _276(value, source);
+			case 277:
+				return Read((Message.Module.Synchronize.RewardAds)value, source);
+			case 278:
+				return _278(value, source);
+			case 279:
+				return Read((Message.Module.Synchronize.RewardCoupon)value, source);
+			case 280:
+				return _280(value, source);
+			case 281:
+				return Read((Message.Module.Synchronize.RewardDaily)value, source);
+			case 282:
+				return Read((Message.Module.Synchronize.RewardMission)value, source);
+			case 283:
+				return _283(value, source);
+			case 284:
+				return Read((Message.Module.Synchronize.RewardStars)value, source);
+			case 285:
+				return _285(value, source);
+			case 286:
+				return Read((Message.Module.Synchronize.ServerUserCount)value, source);
+			case 287:
+				return Read((Message.Module.Synchronize.StopAll)value, source);
+			case 288:
+				return Read((Message.Module.Synchronize.UpdateAchievement)value, source);
+			case 289:
+				return Read((Message.Module.Synchronize.UpdateAchievement.Info)value, source);
+			case 290:
+				return Read((Message.Module.Synchronize.UpdateWantedPoint)value, source);
+			case 291:
+				return Read((Message.Module.Synchronize.WantedPoint)value, source);
+			case 292:
+				return Read((Message.Module.Tool.AddMail)value, source);
+			case 293:
+				return Read((Message.Module.Tool.AddMailPurchase)value, source);
+			case 294:
+				return Read((Message.Module.Tool.BillingAcc)value, source);
+			case 295:
+				return Read((Message.Module.Tool.CopyUser)value, source);
+			case 296:
+				return Read((Message.Module.Tool.CreateCharacter)value, source);
+			case 297:
+				return _297(value, source);
+			case 298:
+				return Read((Message.Module.Tool.DeleteAccount)value, source);
+			case 299:
+				return Read((Message.Module.Tool.ServerBillingLogDate)value, source);
+			case 300:
+				return Read((Message.Module.Tool.ServerBillingLogDateNext)value, source);
+			case 301:
+				return Read((Message.Module.Tool.ServerBillingLogDatePrev)value, source);
+			case 302:
+				return Read((Message.Module.Tool.ServerLogDate)value, source);
+			case 303:
+				return Read((Message.Module.Tool.ServerLogDateNext)value, source);
+			case 304:
+				return Read((Message.Module.Tool.ServerLogDatePrev)value, source);
+			case 305:
+				return Read((Message.Module.Tool.ServerUserCount)value, source);
+			case 306:
+				return Read((Message.Module.Tool.ServerUserCount.Info)value, source);
+			case 307:
+				return Read((Message.Module.Tool.SetBlackRudder)value, source);
+			case 308:
+				return Read((Message.Module.Tool.SetCash)value, source);
+			case 309:
+				return Read((Message.Module.Tool.SetGold)value, source);
+			case 310:
+				return Read((Message.Module.Tool.SetHonor)value, source);
+			case 311:
+				return Read((Message.Module.Tool.SetMagicBeer)value, source);
+			case 312:
+				return Read((Message.Module.Tool.SetRudder)value, source);
+			case 313:
+				return Read((Message.Module.Tool.SetTicket)value, source);
+			case 314:
+				return Read((Message.Module.Tool.SetUserLevelToMax)value, source);
+			case 315:
+				return Read((Message.Module.Tool.UserBillingDateNext)value, source);
+			case 316:
+				return Read((Message.Module.Tool.UserBillingLogDate)value, source);
+			case 317:
+				return Read((Message.Module.Tool.UserBillingLogDatePrev)value, source);
+			case 318:
+				return Read((Message.Module.Tool.UserInfo)value, source);
+			case 319:
+				return Read((Message.Module.Tool.UserLogDate)value, source);
+			case 320:
+				return Read((Message.Module.Tool.UserLogDateNext)value, source);
+			case 321:
+				return Read((Message.Module.Tool.UserLogDatePrev)value, source);
+			case 322:
+				return Read((Message.Module.WorldMap.RegionInfo)value, source);
+			case 323:
+				return Read((Message.Module.WorldMap.RegionInfos)value, source);
+			case 324:
+				return Read((Message.Module.WorldMap.RegionRefresh)value, source);
+			case 325:
+				return _325(value, source);
+			// Keys 326 to 359 are stored data records rather than module messages. They follow the
+			// same cast-and-read pattern, so a null value means a new object rather than a merge.
+			case 326:
+				return Read((Schema.Data.Ads)value, source);
+			case 327:
+				return Read((Schema.Data.BillingLog)value, source);
+			case 328:
+				return Read((Schema.Data.Boon)value, source);
+			case 329:
+				return Read((Schema.Data.Character)value, source);
+			case 330:
+				return Read((Schema.Data.Currency)value, source);
+			case 331:
+				return Read((Schema.Data.Decoration)value, source);
+			case 332:
+				return Read((Schema.Data.GuildMember)value, source);
+			case 333:
+				return Read((Schema.Data.GuildRankingItem)value, source);
+			case 334:
+				return Read((Schema.Data.Inventory)value, source);
+			case 335:
+				return Read((Schema.Data.Log)value, source);
+			case 336:
+				return Read((Schema.Data.Mail)value, source);
+			case 337:
+				return Read((Schema.Data.Mission)value, source);
+			case 338:
+				return Read((Schema.Data.PersanlRankingItem)value, source);
+			case 339:
+				return Read((Schema.Data.Piece)value, source);
+			case 340:
+				return Read((Schema.Data.Preset)value, source);
+			case 341:
+				return Read((Schema.Data.Preset.ShipChracter)value, source);
+			case 342:
+				return Read((Schema.Data.Preset.ShipDeco)value, source);
+			case 343:
+				return Read((Schema.Data.Preset.ShipFloor)value, source);
+			case 344:
+				return Read((Schema.Data.Preset.ShipMapObj)value, source);
+			case 345:
+				return Read((Schema.Data.Preset.ShipMast)value, source);
+			case 346:
+				return Read((Schema.Data.Preset.ShipYard)value, source);
+			case 347:
+				return Read((Schema.Data.RankInfo)value, source);
+			case 348:
+				return Read((Schema.Data.Region)value, source);
+			case 349:
+				return Read((Schema.Data.Region.Info)value, source);
+			case 350:
+				return Read((Schema.Data.Replay)value, source);
+			case 351:
+				return Read((Schema.Data.Replay.Action)value, source);
+			case 352:
+				return Read((Schema.Data.RetryBoost)value, source);
+			case 353:
+				return Read((Schema.Data.Spell)value, source);
+			case 354:
+				return Read((Schema.Data.SyncExp)value, source);
+			case 355:
+				return Read((Schema.Data.TrainingSlot)value, source);
+			case 356:
+				return Read((Schema.Data.Trap)value, source);
+			case 357:
+				return Read((Schema.Data.TrapSlot)value, source);
+			case 358:
+				return Read((Schema.Data.WorldPvP)value, source);
+			case 359:
+				return Read((Schema.Data.WorldPvP.Info)value, source);
+			// From 360 onward the keys cover the shared enumerations. Each enum is paired with the
+			// helper keyed one above it, except 395/396, 402/403 and 427/428, where two helpers
+			// sit next to each other. Keep those pairs intact when adding an enum.
+			case 360:
+				return Read((Schema.Enums.Accessory)value, source);
+			case 361:
+				return _361(value, source);
+			case 362:
+				return Read((Schema.Enums.Achievement)value, source);
+			case 363:
+				return _363(value, source);
+			case 364:
+				return Read((Schema.Enums.AchievementAction)value, source);
+			case 365:
+				return _365(value, source);
+			case 366:
+				return Read((Schema.Enums.Ads)value, source);
+			case 367:
+				return _367(value, source);
+			case 368:
+				return Read((Schema.Enums.Boon)value, source);
+			case 369:
+				return _369(value, source);
+			case 370:
+				return Read((Schema.Enums.Boost)value, source);
+			case 371:
+				return _371(value, source);
+			case 372:
+				return Read((Schema.Enums.Box)value, source);
+			case 373:
+				return _373(value, source);
+			case 374:
+				return Read((Schema.Enums.CharType)value, source);
+			case 375:
+				return _375(value, source);
+			case 376:
+				return Read((Schema.Enums.Chat)value, source);
+			case 377:
+				return _377(value, source);
+			case 378:
+				return Read((Schema.Enums.Class)value, source);
+			case 379:
+				return _379(value, source);
+			case 380:
+				return Read((Schema.Enums.Currency)value, source);
+			case 381:
+				return _381(value, source);
+			case 382:
+				return Read((Schema.Enums.Device)value, source);
+			case 383:
+				return _383(value, source);
+			case 384:
+				return Read((Schema.Enums.ErrorCode)value, source);
+			case 385:
+				return _385(value, source);
+			case 386:
+				return Read((Schema.Enums.Event)value, source);
+			case 387:
+				return _387(value, source);
+			case 388:
+				return Read((Schema.Enums.Grade)value, source);
+			case 389:
+				return _389(value, source);
+			case 390:
+				return Read((Schema.Enums.GuildGrade)value, source);
+			case 391:
+				return _391(value, source);
+			case 392:
+				return Read((Schema.Enums.Inventory)value, source);
+			case 393:
+				return _393(value, source);
+			case 394:
+				return Read((Schema.Enums.Log)value, source);
+			case 395:
+				return _395(value, source);
+			case 396:
+				return _396(value, source);
+			case 397:
+				return Read((Schema.Enums.Mail)value, source);
+			case 398:
+				return _398(value, source);
+			case 399:
+				return Read((Schema.Enums.Market)value, source);
+			case 400:
+				return _400(value, source);
+			case 401:
+				return Read((Schema.Enums.Mission)value, source);
+			case 402:
+				return _402(value, source);
+			case 403:
+				return _403(value, source);
+			case 404:
+				return Read((Schema.Enums.OS)value, source);
+			case 405:
+				return _405(value, source);
+			case 406:
+				return Read((Schema.Enums.Permission)value, source);
+			case 407:
+				return _407(value, source);
+			case 408:
+				return Read((Schema.Enums.Platform)value, source);
+			case 409:
+				return _409(value, source);
+			case 410:
+				return Read((Schema.Enums.PlayMap)value, source);
+			case 411:
+				return _411(value, source);
+			case 412:
+				return Read((Schema.Enums.Plunder)value, source);
+			case 413:
+				return _413(value, source);
+			case 414:
+				return Read((Schema.Enums.Product)value, source);
+			case 415:
+				return _415(value, source);
+			case 416:
+				return Read((Schema.Enums.PvP)value, source);
+			case 417:
+				return _417(value, source);
+			case 418:
+				return Read((Schema.Enums.Quality)value, source);
+			case 419:
+				return _419(value, source);
+			case 420:
+				return Read((Schema.Enums.Ranking)value, source);
+			case 421:
+				return _421(value, source);
+			case 422:
+				return Read((Schema.Enums.RegionEnemy)value, source);
+			case 423:
+				return _423(value, source);
+			case 424:
+				return Read((Schema.Enums.RewardDaily)value, source);
+			case 425:
+				return _425(value, source);
+			case 426:
+				return Read((Schema.Enums.Shop)value, source);
+			case 427:
+				return _427(value, source);
+			case 428:
+				return _428(value, source);
+			case 429:
+				return Read((Schema.Enums.Stance)value, source);
+			case 430:
+				return _430(value, source);
+			case 431:
+				return Read((Schema.Enums.Toggle)value, source);
+			case 432:
+				return _432(value, source);
+			}
+		}
+
+		/// <summary>
+		/// Reads the Login error enum from a boxed value, with the same null handling as case 5 of
+		/// Deserialize. Null is replaced by the enum's zero value instead of being unboxed.
+		/// </summary>
+		internal static object _5(object value, ProtoBuf.ProtoReader source)
+		{
+			// This null test must come before the unboxing cast. Unboxing null to an enum throws
+			// instead of giving a default.
+			if(value != null)
+			{
+				return Read((Message.Module.Authentication.Login.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Authentication.Login.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 10. If the null fallback changes, both copies have to be
+		/// changed to match.
+		/// </summary>
+		internal static object _10(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Colosseum.Clear.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Colosseum.Clear.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 16. A null value becomes the zero value of
+		/// Colosseum.Search.ErrorCode.
+		/// </summary>
+		internal static object _16(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Colosseum.Search.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Colosseum.Search.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 18. The null guard is there because the target is a value
+		/// type.
+		/// </summary>
+		internal static object _18(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Guild.AcceptInvite.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Guild.AcceptInvite.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 20. Null reads start from the AcceptJoin error enum's zero
+		/// value.
+		/// </summary>
+		internal static object _20(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Guild.AcceptJoin.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Guild.AcceptJoin.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 24, applied to the Guild.Chat error enum.
+		/// </summary>
+		internal static object _24(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Guild.Chat.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Guild.Chat.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 26. Without the null check, a missing value would throw
+		/// during unboxing.
+		/// </summary>
+		internal static object _26(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Guild.CreateGuild.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Guild.CreateGuild.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 28, for the DropMember error enum.
+		/// </summary>
+		internal static object _28(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Guild.DropMember.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Guild.DropMember.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 35. A null value maps to the zero member of
+		/// GuildMembers.ErrorCode.
+		/// </summary>
+		internal static object _35(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Guild.GuildMembers.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Guild.GuildMembers.ErrorCode), source);
+		}
+
+		/// <summary>
+		/// Holds the same logic as case 43. The enum type in both branches has to match the one in
+		/// that case, or a boxed value of the other enum fails to unbox.
+		/// </summary>
+		internal static object _43(object value, ProtoBuf.ProtoReader source)
+		{
+			if(value != null)
+			{
+				return Read((Message.Module.Guild.LeaveGuild.ErrorCode)value, source);
+			}
+			return Read(default(Message.Module.Guild.LeaveGuild.ErrorCode), source);
+		}
+	}
+}
