@@ -12,7 +12,7 @@ namespace Client.Unity
 		/// type list, so the cases must stay in the same order as that list. Inserting or removing
 		/// a type shifts every key after it, and old keys would then reach the wrong reader.
 		/// </summary>
-		protected internal object Deserialize(int knownType, object value, ProtoBuf.ProtoReader source)
+		protected override object Deserialize(int knownType, object value, ProtoBuf.ProtoReader source)
 		{
 			// Every branch casts the object to the type its key names. If value holds any other
 			// type, the cast throws InvalidCastException before anything is read.

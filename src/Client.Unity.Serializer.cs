@@ -98,7 +98,7 @@ namespace Client.Unity {
 			if ((object)value.GetType() != (object)typeof(Message.Module.Social.FriendList.Info)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Social.FriendList.Info), value.GetType()); }
 			{
 				// Idx is written even when it is 0, so the field is always present on the wire.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)value.Idx, dest);
 			}
 			{
@@ -117,7 +117,7 @@ namespace Client.Unity {
 				// while 300 costs 2.
 				if(_localVar != default)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(_localVar, dest);
 				}
 			}
@@ -133,7 +133,7 @@ namespace Client.Unity {
 				int _localVar = value.ColosseumScore;
 				if(_localVar != default)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(_localVar, dest);
 				}
 			}
@@ -141,7 +141,7 @@ namespace Client.Unity {
 				int _localVar = value.PlunderScore;
 				if(_localVar != default)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(_localVar, dest);
 				}
 			}
@@ -211,7 +211,7 @@ namespace Client.Unity {
 		{
 			if ((object)value.GetType() != (object)typeof(Message.Module.Social.RemoveFirend)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Social.RemoveFirend), value.GetType()); }
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)value.Idx, dest);
 			}
 			{
@@ -219,7 +219,7 @@ namespace Client.Unity {
 				// The header is written before the value is checked. An invalid value therefore
 				// throws with the header already in the output, and that output should be
 				// discarded.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				switch (val)
 				{
 					// Wire numbers are fixed here: Success is 0 and NoParty is 1. Renumbering the
@@ -269,7 +269,7 @@ namespace Client.Unity {
 		/// </summary>
 		static void Write(Message.Module.Social.RemoveFirend.ErrorCode value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case Message.Module.Social.RemoveFirend.ErrorCode.Success: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -300,7 +300,7 @@ namespace Client.Unity {
 			if ((object)value.GetType() != (object)typeof(Message.Module.Synchronize.AchievementAction)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.AchievementAction), value.GetType()); }
 			{
 				Schema.Enums.AchievementAction.Type val = value.Type;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// Wire numbers 0 to 5 follow the order of the cases listed. They must match the
 				// Read switch below, or types will swap on a round trip.
 				switch (val)
@@ -320,7 +320,7 @@ namespace Client.Unity {
 					for(var i = 0; i < _localVar.Count; ++i)
 					{
 						var item = _localVar[i];
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)item, dest);
 					}
 				}
@@ -362,7 +362,7 @@ namespace Client.Unity {
 								var tok = ProtoBuf.ProtoReader.StartSubItem(source);
 								// HasSubValue returns false at the packed block's end, so an empty
 								// block adds nothing.
-								while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) { values.Add(source.ReadInt32()); }
+								while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) { values.Add(source.ReadInt32()); }
 								ProtoBuf.ProtoReader.EndSubItem(tok, source);
 							}
 							else { do { values.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(2)); }
@@ -495,19 +495,19 @@ namespace Client.Unity {
 			}
 			{
 				int val = value.MyRank;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = value.MyRate;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				// MyTotal and EndSeason are 64-bit. The readers use ReadInt64 for fields 4 and 5,
 				// and changing either side to 32 bits would truncate large values.
 				long val = value.MyTotal;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 			}
 			{
@@ -515,7 +515,7 @@ namespace Client.Unity {
 				// A zero EndSeason is omitted, so a reader cannot tell zero from absent.
 				if(val != default)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 				}
 			}

@@ -26,13 +26,13 @@ namespace Client.Unity
                 int id = message.Id;
                 // Id is always written, even when it is zero. This means the output always
                 // contains field 1 and never depends on a default-value skip.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             }
 
             {
                 global::Message.Module.Shop.BuyShopItem.ErrorCode result = message.Result;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // Enum members are mapped to explicit wire integers rather than cast. The
                 // numbering therefore stays fixed even if the C# enum is reordered or its
                 // underlying values change. UNKNOWN deliberately sits at 99, leaving 7–98 free for
@@ -107,21 +107,21 @@ namespace Client.Unity
 
             {
                 int pirateInventory = message.PirateInventory;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(pirateInventory, writer);
             }
 
             {
                 int itemInventory = message.ItemInventory;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(itemInventory, writer);
             }
 
             {
                 global::System.Collections.Generic.List<global::Schema.Data.Character> rewards = message.Rewards;
                 // A null Rewards list writes nothing, and so does an empty list. The reader cannot
-                // tell the two apart, and after reading it gets null unless it already held a
-                // list.
+                // tell the two apart, and after reading it gets the empty list that every message
+                // starts with.
                 if ((rewards != null))
                 {
                     global::System.Collections.Generic.List<global::Schema.Data.Character> list = rewards;
@@ -357,7 +357,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Message.Module.Shop.BuyShopItem.ErrorCode code, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (code)
             {
                 case global::Message.Module.Shop.BuyShopItem.ErrorCode.SUCCESS:
@@ -488,7 +488,7 @@ namespace Client.Unity
 
             {
                 global::Message.Module.Shop.ChangeName.ErrorCode result = message.Result;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // Wire numbers are SUCCESS=0, DUPLICATED_NAME=1 and UNKNOWN=99. These must match
                 // the reader's switch below and the standalone enum routines.
                 switch (result)
@@ -654,7 +654,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Message.Module.Shop.ChangeName.ErrorCode code, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (code)
             {
                 case global::Message.Module.Shop.ChangeName.ErrorCode.SUCCESS: 
@@ -727,7 +727,7 @@ namespace Client.Unity
 
             {
                 global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode result = message.Result;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Wire numbers are SUCCESS=0, ALREADY_RECEIVED_REWARD=1, INVALID_TIMELEAP_ID=2 and
                 // UNKNOWN=99.
                 switch (result)
@@ -945,7 +945,7 @@ namespace Client.Unity
         private static void Write(global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode code,
             global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (code)
             {
                 case global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode.SUCCESS:

@@ -40,7 +40,7 @@ namespace Client.Unity
         {
             // The field header (field 1, varint) is written before the value is checked. An
             // unknown value therefore throws after the header has already gone to the writer.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (a == global::Schema.Enums.RewardDaily.Type.Diamond)
             {
                 ProtoWriter.WriteInt32(((int)0), b);
@@ -112,7 +112,7 @@ namespace Client.Unity
         {
             // Field 1 is written as a varint, then one of the wire numbers 0 to 3. An unknown
             // value throws after the header is out.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (a == global::Schema.Enums.Shop.LimitType.No)
             {
                 ProtoWriter.WriteInt32(((int)0), b);
@@ -163,7 +163,7 @@ namespace Client.Unity
         {
             // Diamond to GoldMine take the wire numbers 0 to 8 in order, and MAX is the one
             // exception.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (a == global::Schema.Enums.Shop.Type.Diamond)
             {
                 ProtoWriter.WriteInt32(((int)0), b);
@@ -280,7 +280,7 @@ namespace Client.Unity
         private static void Write(global::Schema.Enums.Stance.Type a, ProtoWriter b)
         {
             // Normal to BuffGetOnly map to the wire numbers 0 to 6 in the order of the branches.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (a == global::Schema.Enums.Stance.Type.Normal)
             {
                 ProtoWriter.WriteInt32(((int)0), b);
@@ -375,7 +375,7 @@ namespace Client.Unity
         {
             // Off is 0 and On is 1 on the wire. Any other value throws after the header is
             // written.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (a == global::Schema.Enums.Toggle.Type.Off)
             {
                 ProtoWriter.WriteInt32(((int)0), b);

@@ -2,6 +2,8 @@ namespace Client.Unity
 {
   public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   {
+    private static readonly System.Collections.Generic.Dictionary<System.Type,int> knownTypes;
+
     /// <summary>
     /// Runs once per AppDomain, before the first use of Serializer. If any statement here throws,
     /// the runtime wraps it in a TypeInitializationException. Every later access to Serializer in

@@ -74,10 +74,10 @@ namespace Client.Unity
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.IsGuildMember), ((object)obj).GetType());
             }
             int guildNo = obj.GuildNo;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(guildNo, dest);
             global::Schema.Enums.GuildGrade.Type grade = obj.Grade;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (grade)
             {
                 case global::Schema.Enums.GuildGrade.Type.Member:
@@ -113,7 +113,7 @@ namespace Client.Unity
                 global::ProtoBuf.ProtoWriter.WriteString(guildName, dest);
             }
             int masterIdx = obj.MasterIdx;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(masterIdx, dest);
             string masterName = obj.MasterName;
             if (masterName != null)
@@ -122,13 +122,13 @@ namespace Client.Unity
                 global::ProtoBuf.ProtoWriter.WriteString(masterName, dest);
             }
             int level = obj.Level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             int joinLevel = obj.JoinLevel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(joinLevel, dest);
             bool @public = obj.Public;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(@public, dest);
             global::System.Collections.Generic.List<int> guildWarsZones = obj.GuildWarsZones;
             // A null list writes nothing, and an empty list writes nothing either. On read, both
@@ -144,7 +144,7 @@ namespace Client.Unity
                     item = val[i];
                     // Each element gets its own header, which is the unpacked encoding. For
                     // example, three zones produce three field-9 entries.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                     // The counter is checked, so overflow throws instead of wrapping. In practice
                     // it is bounded by count.
@@ -327,7 +327,7 @@ namespace Client.Unity
                                 // HasSubValue stops at that boundary, so an empty block adds
                                 // nothing.
                                 global::ProtoBuf.SubItemToken val11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     list.Add(source.ReadInt32());
                                 }
@@ -354,7 +354,7 @@ namespace Client.Unity
             // A missing Result on read leaves the default; here the value is always written, even
             // when it is Success.
             global::Message.Module.Guild.LeaveGuild.ErrorCode result = obj.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (result)
             {
                 case global::Message.Module.Guild.LeaveGuild.ErrorCode.Success:
@@ -428,7 +428,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Message.Module.Guild.LeaveGuild.ErrorCode obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 case global::Message.Module.Guild.LeaveGuild.ErrorCode.Success:
@@ -478,10 +478,10 @@ namespace Client.Unity
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.Mandate), ((object)obj).GetType());
             }
             int memberIdx = obj.MemberIdx;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(memberIdx, dest);
             global::Message.Module.Guild.Mandate.ErrorCode result = obj.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (result)
             {
                 case global::Message.Module.Guild.Mandate.ErrorCode.Success:
@@ -565,7 +565,7 @@ namespace Client.Unity
 
         private static void Write(global::Message.Module.Guild.Mandate.ErrorCode obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 case global::Message.Module.Guild.Mandate.ErrorCode.Success:
@@ -618,7 +618,7 @@ namespace Client.Unity
                 global::ProtoBuf.ProtoWriter.WriteString(guildName, dest);
             }
             global::Message.Module.Guild.NameChange.ErrorCode result = obj.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Wire numbers 0, 1 and 2 follow declaration order for this code. The reader mirrors
             // them exactly.
             switch (result)
@@ -751,7 +751,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Message.Module.Guild.NameChange.ErrorCode obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
                 case global::Message.Module.Guild.NameChange.ErrorCode.Success:
