@@ -159,6 +159,64 @@ namespace Client.Unity
             return value;
         }
         /// <summary>
+        /// Writes a RetryBoost as fields 1 to 5, each Retries entry under its own field 5 header,
+        /// followed by any extension data kept from an earlier read.
+        /// </summary>
+        static void Write(global::Message.Module.Shop.RetryBoost value, ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(global::Message.Module.Shop.RetryBoost)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Shop.RetryBoost), value.GetType());
+            
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                switch (value.Result)
+                {
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS : ProtoWriter.WriteInt32((int)0, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE : ProtoWriter.WriteInt32((int)2, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32((int)3, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32((int)4, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST : ProtoWriter.WriteInt32((int)5, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST : ProtoWriter.WriteInt32((int)6, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32((int)7, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED : ProtoWriter.WriteInt32((int)8, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32((int)99, dest); break;
+                    default: ProtoWriter.ThrowEnumException(dest, value.Result); break;
+                }
+            
+            global::Schema.Data.Currency prop = value.Currency;
+            if (prop != null)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                SubItemToken __token_Currency = ProtoWriter.StartSubItem(prop, dest);
+                Write(prop, dest);
+                ProtoWriter.EndSubItem(__token_Currency, dest);
+            }
+            global::Schema.Data.Character prop1 = value.NewCharacter;
+            if (prop1 != null)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                SubItemToken __token_NewCharacter = ProtoWriter.StartSubItem(prop1, dest);
+                Write(prop1, dest);
+                ProtoWriter.EndSubItem(__token_NewCharacter, dest);
+            }
+            int num = value.DeleteCharacter;
+            
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(num, dest);
+            
+            List<global::Schema.Data.RetryBoost> prop2 = value.Retries;
+            if (prop2 != null)
+            {
+                List<global::Schema.Data.RetryBoost>.Enumerator en = prop2.GetEnumerator();
+                while (en.MoveNext())
+                {
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+                    SubItemToken __token_Retries = ProtoWriter.StartSubItem(en.Current, dest);
+                    Write(en.Current, dest);
+                    ProtoWriter.EndSubItem(__token_Retries, dest);
+                }
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+        /// <summary>
         /// Writes only the enum as field 1, using the same number table as the RetryBoost reader.
         /// An unmapped value throws rather than writing a raw integer.
         /// </summary>

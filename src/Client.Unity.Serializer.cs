@@ -587,5 +587,33 @@ namespace Client.Unity {
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 		}
+		static Message.Module.Synchronize.Boon Read(Message.Module.Synchronize.Boon value, global::ProtoBuf.ProtoReader source)
+		{
+			while (source.ReadFieldHeader() > 0)
+			{
+				switch (source.FieldNumber)
+				{
+					case 1:
+						if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Synchronize.Boon(), source); }
+						{
+							var boons = value.Boons ?? new global::System.Collections.Generic.List<Schema.Data.Boon>();
+							do
+							{
+								var tok = ProtoBuf.ProtoReader.StartSubItem(source);
+								var item = Read((Schema.Data.Boon)null, source);
+								ProtoBuf.ProtoReader.EndSubItem(tok, source);
+								boons.Add(item);
+							} while (source.TryReadFieldHeader(1));
+						}
+						break;
+					default:
+						if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Synchronize.Boon(), source); }
+						source.AppendExtensionData(value);
+						break;
+				}
+			}
+			if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Synchronize.Boon(), source); }
+			return value;
+		}
 	}
 }

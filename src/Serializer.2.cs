@@ -57,6 +57,58 @@ namespace Client.Unity
         }
 
         /// <summary>
+        /// Writes an UpgradeTrap reply: Id, Result, Level, Currency when it is set, and CoolDown
+        /// as a 64-bit value, then kept unknown fields.
+        /// </summary>
+        private static void Write(UpgradeTrap obj, ProtoWriter dest)
+        {
+            Type type = obj.GetType();
+            if (type != typeof(UpgradeTrap)) TypeModel.ThrowUnexpectedSubtype(typeof(UpgradeTrap), type);
+            {
+                int value = obj.Id;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(value, dest);
+            }
+            {
+                UpgradeTrap.ErrorCode value = obj.Result;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                switch (value)
+                {
+                    case UpgradeTrap.ErrorCode.NONE: ProtoWriter.WriteInt32(0, dest); break;
+                    case UpgradeTrap.ErrorCode.Locked: ProtoWriter.WriteInt32(1, dest); break;
+                    case UpgradeTrap.ErrorCode.LevelFull: ProtoWriter.WriteInt32(2, dest); break;
+                    case UpgradeTrap.ErrorCode.CurrencyLack: ProtoWriter.WriteInt32(3, dest); break;
+                    case UpgradeTrap.ErrorCode.CoolDown: ProtoWriter.WriteInt32(4, dest); break;
+                    case UpgradeTrap.ErrorCode.NotExists: ProtoWriter.WriteInt32(5, dest); break;
+                    case UpgradeTrap.ErrorCode.VIPLevelLack: ProtoWriter.WriteInt32(6, dest); break;
+                    case UpgradeTrap.ErrorCode.Failue: ProtoWriter.WriteInt32(99, dest); break;
+                    default: ProtoWriter.ThrowEnumException(dest, value); break;
+                }
+            }
+            {
+                int value = obj.Level;
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(value, dest);
+            }
+            {
+                Currency reference = obj.Currency;
+                if (reference != null)
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(reference, dest);
+                    Write(reference, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            {
+                long value = obj.CoolDown;
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                ProtoWriter.WriteInt64(value, dest);
+            }
+            ProtoWriter.AppendExtensionData(obj, dest);
+        }
+
+        /// <summary>
         /// Reads an UpgradeTrap reply, merging into obj when one is given. A field that appears
         /// twice keeps its last value, except Currency, which is merged.
         /// </summary>

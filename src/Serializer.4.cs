@@ -779,5 +779,45 @@ namespace Client.Unity
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
+
+		/// <summary>
+		/// Reads SetTicket. Field 2 is read as int64, to match the Write method.
+		/// </summary>
+		static Message.Module.Tool.SetTicket Read (Message.Module.Tool.SetTicket a, ProtoBuf.ProtoReader b)
+		{
+			int num;
+			while ( (num = b.ReadFieldHeader ()) > 0 ) {
+				if ( num != 1 ) {
+					if ( num != 2 ) {
+						if ( a == null ) {
+							Message.Module.Tool.SetTicket instance = new Message.Module.Tool.SetTicket ();
+							ProtoBuf.ProtoReader.NoteObject (instance, b);
+							a = instance;
+						}
+						b.AppendExtensionData (a);
+					} else {
+						if ( a == null ) {
+							Message.Module.Tool.SetTicket instance = new Message.Module.Tool.SetTicket ();
+							ProtoBuf.ProtoReader.NoteObject (instance, b);
+							a = instance;
+						}
+						a.RefreshTime = b.ReadInt64 ();
+					}
+				} else {
+					if ( a == null ) {
+						Message.Module.Tool.SetTicket instance = new Message.Module.Tool.SetTicket ();
+						ProtoBuf.ProtoReader.NoteObject (instance, b);
+						a = instance;
+					}
+					a.Ticket = b.ReadInt32 ();
+				}
+			}
+			if ( a == null ) {
+				Message.Module.Tool.SetTicket instance = new Message.Module.Tool.SetTicket ();
+				ProtoBuf.ProtoReader.NoteObject (instance, b);
+				a = instance;
+			}
+			return a;
+		}
 	}
 }

@@ -65,6 +65,24 @@ namespace Client.Unity
             return obj;
         }
 
+        private static void Write(global::Message.Module.Guild.GuildWarsTime obj, global::ProtoBuf.ProtoWriter dest)
+        {
+            if ((object)((object)obj).GetType() != (object)typeof(global::Message.Module.Guild.GuildWarsTime))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.GuildWarsTime), ((object)obj).GetType());
+            }
+            long plunderStart = obj.PlunderStart;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(plunderStart, dest);
+            long plunderEnd = obj.PlunderEnd;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(plunderEnd, dest);
+            long plunderNext = obj.PlunderNext;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(plunderNext, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+        }
+
         private static void Write(global::Message.Module.Guild.IsGuildMember obj, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is serialized here. A subclass would lose its extra fields, so
