@@ -496,6 +496,8 @@ namespace Client.Unity
             return (T)Enum.ToObject(typeof(T), d);
         }
 
+        // A pair for each enum that no other piece maps, for Serialize, Deserialize and the _N
+        // helpers to pick by overload.
         private static void Write(global::Message.Module.Authentication.Login.ErrorCode a, ProtoWriter b) { WriteEnum(a, b); }
         private static global::Message.Module.Authentication.Login.ErrorCode Read(global::Message.Module.Authentication.Login.ErrorCode a, ProtoReader b) { return ReadEnum<global::Message.Module.Authentication.Login.ErrorCode>(b); }
         private static void Write(global::Message.Module.Colosseum.Clear.ErrorCode a, ProtoWriter b) { WriteEnum(a, b); }
@@ -731,6 +733,8 @@ namespace Client.Unity
         private static void Write(global::Schema.Enums.RegionEnemy.Type a, ProtoWriter b) { WriteEnum(a, b); }
         private static global::Schema.Enums.RegionEnemy.Type Read(global::Schema.Enums.RegionEnemy.Type a, ProtoReader b) { return ReadEnum<global::Schema.Enums.RegionEnemy.Type>(b); }
 
+        // Deserialize's helpers for enum keys: a null value reads from the enum's default, as in
+        // Client.Unity.Serializer.3.cs.
         internal static object _45(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.Mandate.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.Mandate.ErrorCode), r); }
         internal static object _47(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.NameChange.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.NameChange.ErrorCode), r); }
         internal static object _51(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.RejectJoin.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.RejectJoin.ErrorCode), r); }
