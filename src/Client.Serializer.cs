@@ -119,6 +119,7 @@ namespace Client.Unity
                         if (__key3__ == null)
                         {
                             __key3__ = new List<global::Schema.Data.RetryBoost>();
+                            value.Retries = __key3__;
                         }
                         // The field number is kept so the loop can consume every consecutive field
                         // 5 entry in one pass. Non-adjacent groups are picked up again by the

@@ -108,7 +108,7 @@ namespace Message.Module.Guild
         public int Level { get; set; }
         public int JoinLevel { get; set; }
         public bool Public { get; set; }
-        public List<int> GuildWarsZones { get; } = new List<int>();
+        public List<int> GuildWarsZones { get; set; } = new List<int>();
     }
 
     public class LeaveGuild : Extensible
@@ -541,7 +541,7 @@ namespace Message.Module.Port
     {
         public int UID { get; set; }
         public ErrorCode Result { get; set; }
-        public List<Schema.Data.Character> Characters { get; } = new List<Schema.Data.Character>();
+        public List<Schema.Data.Character> Characters { get; set; } = new List<Schema.Data.Character>();
         public Schema.Data.Currency Currency { get; set; }
         public enum ErrorCode
         {
@@ -630,7 +630,7 @@ namespace Message.Module.Shop
         public Schema.Data.Currency Currency { get; set; }
         public int PirateInventory { get; set; }
         public int ItemInventory { get; set; }
-        public List<Schema.Data.Character> Rewards { get; } = new List<Schema.Data.Character>();
+        public List<Schema.Data.Character> Rewards { get; set; } = new List<Schema.Data.Character>();
         public enum ErrorCode
         {
             SUCCESS = 0,
@@ -661,7 +661,7 @@ namespace Message.Module.Shop
     {
         public ErrorCode Result { get; set; }
         public Schema.Data.Currency Currency { get; set; }
-        public List<Schema.Data.Character> Rewards { get; } = new List<Schema.Data.Character>();
+        public List<Schema.Data.Character> Rewards { get; set; } = new List<Schema.Data.Character>();
         public enum ErrorCode
         {
             SUCCESS = 0,
@@ -682,7 +682,7 @@ namespace Message.Module.Shop
         public Schema.Data.Currency Currency { get; set; }
         public Schema.Data.Character NewCharacter { get; set; }
         public int DeleteCharacter { get; set; }
-        public List<Schema.Data.RetryBoost> Retries { get; } = new List<Schema.Data.RetryBoost>();
+        public List<Schema.Data.RetryBoost> Retries { get; set; } = new List<Schema.Data.RetryBoost>();
         public enum ErrorCode
         {
             SUCCESS = 0,

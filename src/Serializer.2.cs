@@ -371,6 +371,7 @@ namespace Client.Unity
                             if (list == null)
                             {
                                 list = new List<Character>();
+                                obj.Characters = list;
                             }
                             // The field number is saved so the loop keeps going only while the
                             // next header is also field 3.

@@ -306,6 +306,7 @@ namespace Client.Unity
                                 if ((list == null))
                                 {
                                     list = new global::System.Collections.Generic.List<global::Schema.Data.Character>();
+                                    message.Rewards = list;
                                 }
                                 // The field number is captured so the loop keeps consuming
                                 // consecutive field-6 records. It stops at the first header with a
@@ -897,6 +898,7 @@ namespace Client.Unity
                                 if ((list == null))
                                 {
                                     list = new global::System.Collections.Generic.List<global::Schema.Data.Character>();
+                                    message.Rewards = list;
                                 }
                                 // Consumes the run of consecutive field-3 headers in one pass.
                                 // Interleaved other fields re-enter this case later and keep

@@ -325,6 +325,7 @@ namespace Client.Unity
                             if (list == null)
                             {
                                 list = new global::System.Collections.Generic.List<int>();
+                                obj.GuildWarsZones = list;
                             }
                             // Field 9 may arrive in either of two encodings. Unpacked, each
                             // element is a separate varint with its own header. Packed, it is one

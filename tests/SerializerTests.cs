@@ -146,6 +146,34 @@ public class SerializerTests
         Assert.Equal((4, 1700000000000), (ticket.Ticket, ticket.RefreshTime));
     }
 
+    // Reading into a message whose list was set to null stores the new list, so it writes the same bytes back.
+    static void AssertReadIntoNullListKeepsIt<T>(T sent, T withNullList) =>
+        Assert.Equal(Bytes(sent), Bytes(Model.Deserialize(new MemoryStream(Bytes(sent)), withNullList, typeof(T))));
+
+    [Fact]
+    public void Reading_into_a_null_list_keeps_the_entries()
+    {
+        var zones = new IsGuildMember();
+        zones.GuildWarsZones.AddRange(new[] { 1, 2 });
+        AssertReadIntoNullListKeepsIt(zones, new IsGuildMember { GuildWarsZones = null });
+
+        var box = new UseBoxItem();
+        box.Characters.AddRange(new[] { Tagged<Character>(1), Tagged<Character>(2) });
+        AssertReadIntoNullListKeepsIt(box, new UseBoxItem { Characters = null });
+
+        var shop = new BuyShopItem();
+        shop.Rewards.AddRange(new[] { Tagged<Character>(1), Tagged<Character>(2) });
+        AssertReadIntoNullListKeepsIt(shop, new BuyShopItem { Rewards = null });
+
+        var leap = new DailyRewardTimeLeap();
+        leap.Rewards.AddRange(new[] { Tagged<Character>(1), Tagged<Character>(2) });
+        AssertReadIntoNullListKeepsIt(leap, new DailyRewardTimeLeap { Rewards = null });
+
+        var retry = new RetryBoost();
+        retry.Retries.AddRange(new[] { Tagged<Schema.Data.RetryBoost>(1), Tagged<Schema.Data.RetryBoost>(2) });
+        AssertReadIntoNullListKeepsIt(retry, new RetryBoost { Retries = null });
+    }
+
     // IsGuildMember: GuildNo 7, Grade 3 (ChiefCenturion), GuildName "Ab", MasterIdx 5, MasterName "M",
     // Level 12, JoinLevel 3, Public true, GuildWarsZones 1 and 2, one header each.
     static readonly byte[] GuildMemberWire =
