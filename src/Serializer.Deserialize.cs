@@ -1076,5 +1076,139 @@ namespace Client.Unity
 			}
 			return Read(default(Message.Module.Guild.LeaveGuild.ErrorCode), source);
 		}
+
+		// The same helpers, one line each, for the other enum keys from 45 on.
+		internal static object _45(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.Mandate.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.Mandate.ErrorCode), r); }
+		internal static object _47(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.NameChange.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.NameChange.ErrorCode), r); }
+		internal static object _51(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.RejectJoin.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.RejectJoin.ErrorCode), r); }
+		internal static object _53(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.RequestInvite.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.RequestInvite.ErrorCode), r); }
+		internal static object _57(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.RequestJoin.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.RequestJoin.ErrorCode), r); }
+		internal static object _64(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Guild.UpdateMemberGrade.ErrorCode) o, r) : Read(default(global::Message.Module.Guild.UpdateMemberGrade.ErrorCode), r); }
+		internal static object _70(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.ArenaClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.ArenaClear.ErrorCode), r); }
+		internal static object _72(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.ArenaStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.ArenaStart.ErrorCode), r); }
+		internal static object _74(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.CoinModeClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.CoinModeClear.ErrorCode), r); }
+		internal static object _76(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.CoinModeStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.CoinModeStart.ErrorCode), r); }
+		internal static object _78(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.DeleteCharacter.ErrorCode) o, r) : Read(default(global::Message.Module.Play.DeleteCharacter.ErrorCode), r); }
+		internal static object _82(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.GoldenRegionClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.GoldenRegionClear.ErrorCode), r); }
+		internal static object _84(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.GoldenRegionStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.GoldenRegionStart.ErrorCode), r); }
+		internal static object _86(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.GunpowerRecharge.ErrorCode) o, r) : Read(default(global::Message.Module.Play.GunpowerRecharge.ErrorCode), r); }
+		internal static object _88(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.HgihkurdClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.HgihkurdClear.ErrorCode), r); }
+		internal static object _90(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.HgihkurdStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.HgihkurdStart.ErrorCode), r); }
+		internal static object _92(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.RegionClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.RegionClear.ErrorCode), r); }
+		internal static object _94(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.RegionExtensionClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.RegionExtensionClear.ErrorCode), r); }
+		internal static object _96(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.RegionExtensionStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.RegionExtensionStart.ErrorCode), r); }
+		internal static object _98(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.RegionStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.RegionStart.ErrorCode), r); }
+		internal static object _100(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.TutorialNickName.ErrorCode) o, r) : Read(default(global::Message.Module.Play.TutorialNickName.ErrorCode), r); }
+		internal static object _104(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.WorldPvPClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.WorldPvPClear.ErrorCode), r); }
+		internal static object _106(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.WorldPvPClearEx.ErrorCode) o, r) : Read(default(global::Message.Module.Play.WorldPvPClearEx.ErrorCode), r); }
+		internal static object _108(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.WorldPvPRevengeClear.ErrorCode) o, r) : Read(default(global::Message.Module.Play.WorldPvPRevengeClear.ErrorCode), r); }
+		internal static object _110(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.WorldPvPRevengeStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.WorldPvPRevengeStart.ErrorCode), r); }
+		internal static object _112(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Play.WorldPvPStart.ErrorCode) o, r) : Read(default(global::Message.Module.Play.WorldPvPStart.ErrorCode), r); }
+		internal static object _120(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Plunder.PlunderBuff.ErrorCode) o, r) : Read(default(global::Message.Module.Plunder.PlunderBuff.ErrorCode), r); }
+		internal static object _122(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Plunder.PlunderClear.ErrorCode) o, r) : Read(default(global::Message.Module.Plunder.PlunderClear.ErrorCode), r); }
+		internal static object _124(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Plunder.PlunderStart.ErrorCode) o, r) : Read(default(global::Message.Module.Plunder.PlunderStart.ErrorCode), r); }
+		internal static object _126(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Plunder.Search.ErrorCode) o, r) : Read(default(global::Message.Module.Plunder.Search.ErrorCode), r); }
+		internal static object _129(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Plunder.TakeTreasure.ErrorCode) o, r) : Read(default(global::Message.Module.Plunder.TakeTreasure.ErrorCode), r); }
+		internal static object _132(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.AddTrainingSlot.ErrorCode) o, r) : Read(default(global::Message.Module.Port.AddTrainingSlot.ErrorCode), r); }
+		internal static object _134(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.AddTrapSlot.ErrorCode) o, r) : Read(default(global::Message.Module.Port.AddTrapSlot.ErrorCode), r); }
+		internal static object _136(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.AssembleCard.ErrorCode) o, r) : Read(default(global::Message.Module.Port.AssembleCard.ErrorCode), r); }
+		internal static object _138(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.Awake.ErrorCode) o, r) : Read(default(global::Message.Module.Port.Awake.ErrorCode), r); }
+		internal static object _140(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.CancelTrainingPirate.ErrorCode) o, r) : Read(default(global::Message.Module.Port.CancelTrainingPirate.ErrorCode), r); }
+		internal static object _142(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.Combine.ErrorCode) o, r) : Read(default(global::Message.Module.Port.Combine.ErrorCode), r); }
+		internal static object _144(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.CombineEx.ErrorCode) o, r) : Read(default(global::Message.Module.Port.CombineEx.ErrorCode), r); }
+		internal static object _146(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.CompleteTrainingPirate.ErrorCode) o, r) : Read(default(global::Message.Module.Port.CompleteTrainingPirate.ErrorCode), r); }
+		internal static object _152(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.EquipAccessory.ErrorCode) o, r) : Read(default(global::Message.Module.Port.EquipAccessory.ErrorCode), r); }
+		internal static object _154(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.EquipArmor.ErrorCode) o, r) : Read(default(global::Message.Module.Port.EquipArmor.ErrorCode), r); }
+		internal static object _156(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.EquipEvolution.ErrorCode) o, r) : Read(default(global::Message.Module.Port.EquipEvolution.ErrorCode), r); }
+		internal static object _158(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.EquipSkin.ErrorCode) o, r) : Read(default(global::Message.Module.Port.EquipSkin.ErrorCode), r); }
+		internal static object _160(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.EquipWeapon.ErrorCode) o, r) : Read(default(global::Message.Module.Port.EquipWeapon.ErrorCode), r); }
+		internal static object _162(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.Evolution.ErrorCode) o, r) : Read(default(global::Message.Module.Port.Evolution.ErrorCode), r); }
+		internal static object _164(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.EvolutionEx.ErrorCode) o, r) : Read(default(global::Message.Module.Port.EvolutionEx.ErrorCode), r); }
+		internal static object _166(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.FirePirates.ErrorCode) o, r) : Read(default(global::Message.Module.Port.FirePirates.ErrorCode), r); }
+		internal static object _168(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.LearnShipSkill.ErrorCode) o, r) : Read(default(global::Message.Module.Port.LearnShipSkill.ErrorCode), r); }
+		internal static object _171(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.RefreshTrapSlot.ErrorCode) o, r) : Read(default(global::Message.Module.Port.RefreshTrapSlot.ErrorCode), r); }
+		internal static object _173(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.RollbackAwake.ErrorCode) o, r) : Read(default(global::Message.Module.Port.RollbackAwake.ErrorCode), r); }
+		internal static object _175(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.SaveShip.ErrorCode) o, r) : Read(default(global::Message.Module.Port.SaveShip.ErrorCode), r); }
+		internal static object _177(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.SaveShips.ErrorCode) o, r) : Read(default(global::Message.Module.Port.SaveShips.ErrorCode), r); }
+		internal static object _179(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.SelectPreset.ErrorCode) o, r) : Read(default(global::Message.Module.Port.SelectPreset.ErrorCode), r); }
+		internal static object _183(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.TrainingPirate.ErrorCode) o, r) : Read(default(global::Message.Module.Port.TrainingPirate.ErrorCode), r); }
+		internal static object _187(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UnequipItem.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UnequipItem.ErrorCode), r); }
+		internal static object _189(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UpdateTrainingPirate.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UpdateTrainingPirate.ErrorCode), r); }
+		internal static object _191(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UpgradeCannon.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UpgradeCannon.ErrorCode), r); }
+		internal static object _193(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UpgradeSpell.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UpgradeSpell.ErrorCode), r); }
+		internal static object _195(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UpgradeTrainingSlot.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UpgradeTrainingSlot.ErrorCode), r); }
+		internal static object _197(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UpgradeTrap.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UpgradeTrap.ErrorCode), r); }
+		internal static object _199(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UseBoostItem.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UseBoostItem.ErrorCode), r); }
+		internal static object _201(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UseBoxItem.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UseBoxItem.ErrorCode), r); }
+		internal static object _203(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UseExpItem.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UseExpItem.ErrorCode), r); }
+		internal static object _205(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UseRandomBoxItem.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UseRandomBoxItem.ErrorCode), r); }
+		internal static object _207(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Port.UseSkillBook.ErrorCode) o, r) : Read(default(global::Message.Module.Port.UseSkillBook.ErrorCode), r); }
+		internal static object _211(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.PostBox.OpenMail.ErrorCode) o, r) : Read(default(global::Message.Module.PostBox.OpenMail.ErrorCode), r); }
+		internal static object _214(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.Boost.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.Boost.ErrorCode), r); }
+		internal static object _216(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.BuyCannon.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.BuyCannon.ErrorCode), r); }
+		internal static object _218(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.BuyDecoration.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.BuyDecoration.ErrorCode), r); }
+		internal static object _220(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.BuyMastTheme.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.BuyMastTheme.ErrorCode), r); }
+		internal static object _222(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.BuyShip.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.BuyShip.ErrorCode), r); }
+		internal static object _224(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.BuyShopItem.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.BuyShopItem.ErrorCode), r); }
+		internal static object _226(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.ChangeName.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.ChangeName.ErrorCode), r); }
+		internal static object _228(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode), r); }
+		internal static object _232(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.RetryBoost.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.RetryBoost.ErrorCode), r); }
+		internal static object _234(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Shop.ReviveCollection.ErrorCode) o, r) : Read(default(global::Message.Module.Shop.ReviveCollection.ErrorCode), r); }
+		internal static object _236(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Social.AddFirend.ErrorCode) o, r) : Read(default(global::Message.Module.Social.AddFirend.ErrorCode), r); }
+		internal static object _240(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Social.RemoveFirend.ErrorCode) o, r) : Read(default(global::Message.Module.Social.RemoveFirend.ErrorCode), r); }
+		internal static object _249(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Synchronize.Chat.ErrorCode) o, r) : Read(default(global::Message.Module.Synchronize.Chat.ErrorCode), r); }
+		internal static object _265(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Synchronize.PackageReward.ErrorCode) o, r) : Read(default(global::Message.Module.Synchronize.PackageReward.ErrorCode), r); }
+		internal static object _276(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Synchronize.RewardAchievement.ErrorCode) o, r) : Read(default(global::Message.Module.Synchronize.RewardAchievement.ErrorCode), r); }
+		internal static object _278(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Synchronize.RewardAds.ErrorCode) o, r) : Read(default(global::Message.Module.Synchronize.RewardAds.ErrorCode), r); }
+		internal static object _280(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Synchronize.RewardCoupon.ErrorCode) o, r) : Read(default(global::Message.Module.Synchronize.RewardCoupon.ErrorCode), r); }
+		internal static object _283(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Synchronize.RewardMission.ErrorCode) o, r) : Read(default(global::Message.Module.Synchronize.RewardMission.ErrorCode), r); }
+		internal static object _285(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Synchronize.RewardStars.ErrorCode) o, r) : Read(default(global::Message.Module.Synchronize.RewardStars.ErrorCode), r); }
+		internal static object _297(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.Tool.CreateCharacter.ErrorCode) o, r) : Read(default(global::Message.Module.Tool.CreateCharacter.ErrorCode), r); }
+		internal static object _325(object o, ProtoReader r) { return o != null ? Read((global::Message.Module.WorldMap.RegionRefresh.ErrorCode) o, r) : Read(default(global::Message.Module.WorldMap.RegionRefresh.ErrorCode), r); }
+		internal static object _361(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Accessory.Type) o, r) : Read(default(global::Schema.Enums.Accessory.Type), r); }
+		internal static object _363(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Achievement.Type) o, r) : Read(default(global::Schema.Enums.Achievement.Type), r); }
+		internal static object _365(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.AchievementAction.Type) o, r) : Read(default(global::Schema.Enums.AchievementAction.Type), r); }
+		internal static object _367(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Ads.Type) o, r) : Read(default(global::Schema.Enums.Ads.Type), r); }
+		internal static object _369(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Boon.Type) o, r) : Read(default(global::Schema.Enums.Boon.Type), r); }
+		internal static object _371(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Boost.Type) o, r) : Read(default(global::Schema.Enums.Boost.Type), r); }
+		internal static object _373(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Box.Type) o, r) : Read(default(global::Schema.Enums.Box.Type), r); }
+		internal static object _375(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.CharType.Type) o, r) : Read(default(global::Schema.Enums.CharType.Type), r); }
+		internal static object _377(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Chat.Type) o, r) : Read(default(global::Schema.Enums.Chat.Type), r); }
+		internal static object _379(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Class.Type) o, r) : Read(default(global::Schema.Enums.Class.Type), r); }
+		internal static object _381(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Currency.Type) o, r) : Read(default(global::Schema.Enums.Currency.Type), r); }
+		internal static object _383(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Device.Type) o, r) : Read(default(global::Schema.Enums.Device.Type), r); }
+		internal static object _385(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.ErrorCode.Type) o, r) : Read(default(global::Schema.Enums.ErrorCode.Type), r); }
+		internal static object _387(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Event.Type) o, r) : Read(default(global::Schema.Enums.Event.Type), r); }
+		internal static object _389(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Grade.Type) o, r) : Read(default(global::Schema.Enums.Grade.Type), r); }
+		internal static object _391(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.GuildGrade.Type) o, r) : Read(default(global::Schema.Enums.GuildGrade.Type), r); }
+		internal static object _393(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Inventory.Type) o, r) : Read(default(global::Schema.Enums.Inventory.Type), r); }
+		internal static object _395(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Log.Category) o, r) : Read(default(global::Schema.Enums.Log.Category), r); }
+		internal static object _396(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Log.Division) o, r) : Read(default(global::Schema.Enums.Log.Division), r); }
+		internal static object _398(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Mail.Type) o, r) : Read(default(global::Schema.Enums.Mail.Type), r); }
+		internal static object _400(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Market.Type) o, r) : Read(default(global::Schema.Enums.Market.Type), r); }
+		internal static object _402(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Mission.Category) o, r) : Read(default(global::Schema.Enums.Mission.Category), r); }
+		internal static object _403(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Mission.Type) o, r) : Read(default(global::Schema.Enums.Mission.Type), r); }
+		internal static object _405(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.OS.Type) o, r) : Read(default(global::Schema.Enums.OS.Type), r); }
+		internal static object _407(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Permission.Type) o, r) : Read(default(global::Schema.Enums.Permission.Type), r); }
+		internal static object _409(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Platform.Type) o, r) : Read(default(global::Schema.Enums.Platform.Type), r); }
+		internal static object _411(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.PlayMap.Type) o, r) : Read(default(global::Schema.Enums.PlayMap.Type), r); }
+		internal static object _413(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Plunder.Type) o, r) : Read(default(global::Schema.Enums.Plunder.Type), r); }
+		internal static object _415(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Product.Type) o, r) : Read(default(global::Schema.Enums.Product.Type), r); }
+		internal static object _417(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.PvP.Type) o, r) : Read(default(global::Schema.Enums.PvP.Type), r); }
+		internal static object _419(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Quality.Type) o, r) : Read(default(global::Schema.Enums.Quality.Type), r); }
+		internal static object _421(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Ranking.Type) o, r) : Read(default(global::Schema.Enums.Ranking.Type), r); }
+		internal static object _423(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.RegionEnemy.Type) o, r) : Read(default(global::Schema.Enums.RegionEnemy.Type), r); }
+		internal static object _425(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.RewardDaily.Type) o, r) : Read(default(global::Schema.Enums.RewardDaily.Type), r); }
+		internal static object _427(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Shop.LimitType) o, r) : Read(default(global::Schema.Enums.Shop.LimitType), r); }
+		internal static object _428(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Shop.Type) o, r) : Read(default(global::Schema.Enums.Shop.Type), r); }
+		/// <summary>
+		/// A null o means no value was read yet, so the enum default is passed; otherwise o is
+		/// unboxed to the Stance type.
+		/// </summary>
+		internal static object _430(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Stance.Type) o, r) : Read(default(global::Schema.Enums.Stance.Type), r); }
+		/// <summary>
+		/// Same as above for Toggle: null starts from default.
+		/// </summary>
+		internal static object _432(object o, ProtoReader r) { return o != null ? Read((global::Schema.Enums.Toggle.Type) o, r) : Read(default(global::Schema.Enums.Toggle.Type), r); }
 	}
 }
