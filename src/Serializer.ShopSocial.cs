@@ -18,7 +18,7 @@ namespace Client.Unity
         {
             // This holds the last decoded Result between loop passes. It starts as the zero value
             // of the enum, so a message with no field 1 leaves Result at that value.
-            global::Message.Module.Shop.RetryBoost.ErrorCode __enum_Result = default(global::Message.Module.Shop.RetryBoost.ErrorCode);
+            global::Message.Module.Shop.RetryBoost.ErrorCode result = default(global::Message.Module.Shop.RetryBoost.ErrorCode);
             int num;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop.
@@ -36,29 +36,28 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Shop.RetryBoost __tmp = value;
                     
                         // The wire numbers are not contiguous: nothing maps to 1, FAILURE is 2 and
                         // UNKNOWN is 99. Any value not listed here throws instead of storing an
                         // unnamed enum value, so a server adding a code breaks this reader until
                         // the table gets a matching case.
-                        int __val = source.ReadInt32();
-                        switch (__val)
+                        int number = source.ReadInt32();
+                        switch (number)
                         {
                             // These numbers differ from ReviveCollection, where FAILURE is 1. Keep
                             // each message's table separate and in step with its own Write.
-                            case (int)0 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS; break;
-                            case (int)2 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE; break;
-                            case (int)3 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED; break;
-                            case (int)4 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION; break;
-                            case (int)5 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST; break;
-                            case (int)6 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST; break;
-                            case (int)7 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS; break;
-                            case (int)8 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED; break;
-                            case (int)99 : __enum_Result = global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN; break;
-                            default: source.ThrowEnumException(typeof(global::Message.Module.Shop.RetryBoost.ErrorCode), __val); break;
+                            case 0 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS; break;
+                            case 2 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE; break;
+                            case 3 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED; break;
+                            case 4 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION; break;
+                            case 5 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST; break;
+                            case 6 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST; break;
+                            case 7 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS; break;
+                            case 8 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED; break;
+                            case 99 : result = global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN; break;
+                            default: source.ThrowEnumException(typeof(global::Message.Module.Shop.RetryBoost.ErrorCode), number); break;
                         }
-                        __tmp.Result = __enum_Result;
+                        value.Result = result;
                         continue;
                     case 2 :
                         if (value == null)
@@ -67,16 +66,15 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Shop.RetryBoost __tmp1 = value;
                         // The current Currency is passed in, so a repeated field 2 merges into the
                         // existing object instead of replacing it.
                         global::Schema.Data.Currency prop = value.Currency;
-                        SubItemToken __token_Currency = ProtoReader.StartSubItem(source);
-                        global::Schema.Data.Currency __prop = Read(prop, source);
-                        ProtoReader.EndSubItem(__token_Currency, source);
+                        SubItemToken currencyToken = ProtoReader.StartSubItem(source);
+                        global::Schema.Data.Currency currency = Read(prop, source);
+                        ProtoReader.EndSubItem(currencyToken, source);
 
                         // A null result leaves the current Currency untouched.
-                        if (__prop != null) __tmp1.Currency = __prop;
+                        if (currency != null) value.Currency = currency;
                         continue;
                     case 3 :
                         if (value == null)
@@ -85,15 +83,14 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Shop.RetryBoost __tmp2 = value;
                         // As with Currency, the existing NewCharacter is the merge target for the
                         // sub-item.
                         global::Schema.Data.Character prop1 = value.NewCharacter;
-                        SubItemToken __token_NewCharacter = ProtoReader.StartSubItem(source);
-                        global::Schema.Data.Character __prop1 = Read(prop1, source);
-                        ProtoReader.EndSubItem(__token_NewCharacter, source);
+                        SubItemToken newCharacterToken = ProtoReader.StartSubItem(source);
+                        global::Schema.Data.Character character = Read(prop1, source);
+                        ProtoReader.EndSubItem(newCharacterToken, source);
 
-                        if (__prop1 != null) __tmp2.NewCharacter = __prop1;
+                        if (character != null) value.NewCharacter = character;
                         continue;
                     case 4 :
                         if (value == null)
@@ -115,11 +112,11 @@ namespace Client.Unity
                         }
                         // Each entry is appended, never cleared, so reading into an already filled
                         // object adds to its existing Retries.
-                        List<global::Schema.Data.RetryBoost> __key3__ = value.Retries;
-                        if (__key3__ == null)
+                        List<global::Schema.Data.RetryBoost> list = value.Retries;
+                        if (list == null)
                         {
-                            __key3__ = new List<global::Schema.Data.RetryBoost>();
-                            value.Retries = __key3__;
+                            list = new List<global::Schema.Data.RetryBoost>();
+                            value.Retries = list;
                         }
                         // The field number is kept so the loop can consume every consecutive field
                         // 5 entry in one pass. Non-adjacent groups are picked up again by the
@@ -127,12 +124,11 @@ namespace Client.Unity
                         num1 = source.FieldNumber;
                         do
                         {
-                            List<global::Schema.Data.RetryBoost> prop2 = __key3__;
-                            SubItemToken __token_Retries = ProtoReader.StartSubItem(source);
+                            SubItemToken retriesToken = ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh object rather than merged, so
                             // every wire entry becomes one list item.
-                            global::Schema.Data.RetryBoost __prop2 = Read(default(global::Schema.Data.RetryBoost), source);
-                            ProtoReader.EndSubItem(__token_Retries, source); prop2.Add(__prop2);
+                            global::Schema.Data.RetryBoost retry = Read(default(global::Schema.Data.RetryBoost), source);
+                            ProtoReader.EndSubItem(retriesToken, source); list.Add(retry);
                         }
                         while (source.TryReadFieldHeader(num1));
                         continue;
@@ -170,15 +166,15 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (value.Result)
                 {
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS : ProtoWriter.WriteInt32((int)0, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE : ProtoWriter.WriteInt32((int)2, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32((int)3, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32((int)4, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST : ProtoWriter.WriteInt32((int)5, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST : ProtoWriter.WriteInt32((int)6, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32((int)7, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED : ProtoWriter.WriteInt32((int)8, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32((int)99, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS : ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE : ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST : ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST : ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32(7, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED : ProtoWriter.WriteInt32(8, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32(99, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value.Result); break;
                 }
             
@@ -186,17 +182,17 @@ namespace Client.Unity
             if (prop != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken __token_Currency = ProtoWriter.StartSubItem(prop, dest);
+                SubItemToken currencyToken = ProtoWriter.StartSubItem(prop, dest);
                 Write(prop, dest);
-                ProtoWriter.EndSubItem(__token_Currency, dest);
+                ProtoWriter.EndSubItem(currencyToken, dest);
             }
             global::Schema.Data.Character prop1 = value.NewCharacter;
             if (prop1 != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken __token_NewCharacter = ProtoWriter.StartSubItem(prop1, dest);
+                SubItemToken newCharacterToken = ProtoWriter.StartSubItem(prop1, dest);
                 Write(prop1, dest);
-                ProtoWriter.EndSubItem(__token_NewCharacter, dest);
+                ProtoWriter.EndSubItem(newCharacterToken, dest);
             }
             int num = value.DeleteCharacter;
             
@@ -210,9 +206,9 @@ namespace Client.Unity
                 while (en.MoveNext())
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                    SubItemToken __token_Retries = ProtoWriter.StartSubItem(en.Current, dest);
+                    SubItemToken retriesToken = ProtoWriter.StartSubItem(en.Current, dest);
                     Write(en.Current, dest);
-                    ProtoWriter.EndSubItem(__token_Retries, dest);
+                    ProtoWriter.EndSubItem(retriesToken, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(value, dest);
@@ -227,15 +223,15 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (value)
                 {
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS : ProtoWriter.WriteInt32((int)0, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE : ProtoWriter.WriteInt32((int)2, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32((int)3, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32((int)4, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST : ProtoWriter.WriteInt32((int)5, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST : ProtoWriter.WriteInt32((int)6, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32((int)7, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED : ProtoWriter.WriteInt32((int)8, dest); break;
-                    case global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32((int)99, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS : ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE : ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST : ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST : ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32(7, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED : ProtoWriter.WriteInt32(8, dest); break;
+                    case global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32(99, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             
@@ -246,19 +242,19 @@ namespace Client.Unity
         /// </summary>
         static global::Message.Module.Shop.RetryBoost.ErrorCode Read(global::Message.Module.Shop.RetryBoost.ErrorCode value, ProtoReader source)
         {
-            int __val = source.ReadInt32();
-            switch (__val)
+            int number = source.ReadInt32();
+            switch (number)
             {
-                case (int)0: value = global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS; break;
-                case (int)2: value = global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE; break;
-                case (int)3: value = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED; break;
-                case (int)4: value = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION; break;
-                case (int)5: value = global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST; break;
-                case (int)6: value = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST; break;
-                case (int)7: value = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS; break;
-                case (int)8: value = global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED; break;
-                case (int)99: value = global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN; break;
-                default: source.ThrowEnumException(typeof(global::Message.Module.Shop.RetryBoost.ErrorCode), __val); break;
+                case 0: value = global::Message.Module.Shop.RetryBoost.ErrorCode.SUCCESS; break;
+                case 2: value = global::Message.Module.Shop.RetryBoost.ErrorCode.FAILURE; break;
+                case 3: value = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_AUTHORIZED; break;
+                case 4: value = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_CONNECTION; break;
+                case 5: value = global::Message.Module.Shop.RetryBoost.ErrorCode.REDUNDANT_REQUEST; break;
+                case 6: value = global::Message.Module.Shop.RetryBoost.ErrorCode.INVALID_REQUEST; break;
+                case 7: value = global::Message.Module.Shop.RetryBoost.ErrorCode.NOT_ENOUGH_GEMS; break;
+                case 8: value = global::Message.Module.Shop.RetryBoost.ErrorCode.MAXIMUM_REACHED; break;
+                case 99: value = global::Message.Module.Shop.RetryBoost.ErrorCode.UNKNOWN; break;
+                default: source.ThrowEnumException(typeof(global::Message.Module.Shop.RetryBoost.ErrorCode), number); break;
             }
             return value;
         }
@@ -286,12 +282,12 @@ namespace Client.Unity
                     // This table must mirror the ReviveCollection reader: SUCCESS is 0, FAILURE is
                     // 1, NOT_AUTHORIZED is 2, INVALID_CONNECTION is 3, NOT_ENOUGH_GEMS is 4 and
                     // UNKNOWN is 99.
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS : ProtoWriter.WriteInt32((int)0, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE : ProtoWriter.WriteInt32((int)1, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32((int)2, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32((int)3, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32((int)4, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32((int)99, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS : ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE : ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32(99, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value.Result); break;
                 }
             
@@ -303,17 +299,17 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 // The sub-item token frames the nested message so its length prefix is written,
                 // and it must be closed by the matching EndSubItem.
-                SubItemToken __token_Currency = ProtoWriter.StartSubItem(prop, dest);
+                SubItemToken currencyToken = ProtoWriter.StartSubItem(prop, dest);
                 Write(prop, dest);
-                ProtoWriter.EndSubItem(__token_Currency, dest);
+                ProtoWriter.EndSubItem(currencyToken, dest);
             }
             global::Schema.Data.Character prop1 = value.Character;
             if (prop1 != null)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                SubItemToken __token_Character = ProtoWriter.StartSubItem(prop1, dest);
+                SubItemToken characterToken = ProtoWriter.StartSubItem(prop1, dest);
                 Write(prop1, dest);
-                ProtoWriter.EndSubItem(__token_Character, dest);
+                ProtoWriter.EndSubItem(characterToken, dest);
             }
             // Unknown fields stored during Read are written back after the known ones.
             ProtoWriter.AppendExtensionData(value, dest);
@@ -325,7 +321,7 @@ namespace Client.Unity
         /// </summary>
         static global::Message.Module.Shop.ReviveCollection Read(global::Message.Module.Shop.ReviveCollection value, ProtoReader source)
         {
-            global::Message.Module.Shop.ReviveCollection.ErrorCode __enum_Result = default(global::Message.Module.Shop.ReviveCollection.ErrorCode);
+            global::Message.Module.Shop.ReviveCollection.ErrorCode result = default(global::Message.Module.Shop.ReviveCollection.ErrorCode);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -347,21 +343,20 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Shop.ReviveCollection __tmp1 = value;
                     
                         // Any number outside 0 to 4 and 99 throws.
-                        int __val = source.ReadInt32();
-                        switch (__val)
+                        int number = source.ReadInt32();
+                        switch (number)
                         {
-                            case (int)0 : __enum_Result = global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS; break;
-                            case (int)1 : __enum_Result = global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE; break;
-                            case (int)2 : __enum_Result = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED; break;
-                            case (int)3 : __enum_Result = global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION; break;
-                            case (int)4 : __enum_Result = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS; break;
-                            case (int)99 : __enum_Result = global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN; break;
-                            default: source.ThrowEnumException(typeof(global::Message.Module.Shop.ReviveCollection.ErrorCode), __val); break;
+                            case 0 : result = global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS; break;
+                            case 1 : result = global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE; break;
+                            case 2 : result = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED; break;
+                            case 3 : result = global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION; break;
+                            case 4 : result = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS; break;
+                            case 99 : result = global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN; break;
+                            default: source.ThrowEnumException(typeof(global::Message.Module.Shop.ReviveCollection.ErrorCode), number); break;
                         }
-                        __tmp1.Result = __enum_Result;
+                        value.Result = result;
                         continue;
                     case 3 :
                         if (value == null)
@@ -370,14 +365,13 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Shop.ReviveCollection __tmp2 = value;
                         // The existing Currency is the merge target, and a null result keeps it.
                         global::Schema.Data.Currency prop = value.Currency;
-                        SubItemToken __token_Currency = ProtoReader.StartSubItem(source);
-                        global::Schema.Data.Currency __prop = Read(prop, source);
-                        ProtoReader.EndSubItem(__token_Currency, source);
+                        SubItemToken currencyToken = ProtoReader.StartSubItem(source);
+                        global::Schema.Data.Currency currency = Read(prop, source);
+                        ProtoReader.EndSubItem(currencyToken, source);
 
-                        if (__prop != null) __tmp2.Currency = __prop;
+                        if (currency != null) value.Currency = currency;
                         continue;
                     case 4 :
                         if (value == null)
@@ -386,13 +380,12 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Shop.ReviveCollection __tmp3 = value;
                         global::Schema.Data.Character prop1 = value.Character;
-                        SubItemToken __token_Character = ProtoReader.StartSubItem(source);
-                        global::Schema.Data.Character __prop1 = Read(prop1, source);
-                        ProtoReader.EndSubItem(__token_Character, source);
+                        SubItemToken characterToken = ProtoReader.StartSubItem(source);
+                        global::Schema.Data.Character character = Read(prop1, source);
+                        ProtoReader.EndSubItem(characterToken, source);
 
-                        if (__prop1 != null) __tmp3.Character = __prop1;
+                        if (character != null) value.Character = character;
                         continue;
                     default:
                         if (value == null)
@@ -422,12 +415,12 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (value)
                 {
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS : ProtoWriter.WriteInt32((int)0, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE : ProtoWriter.WriteInt32((int)1, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32((int)2, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32((int)3, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32((int)4, dest); break;
-                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32((int)99, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS : ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE : ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED : ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION : ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS : ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN : ProtoWriter.WriteInt32(99, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             
@@ -437,16 +430,16 @@ namespace Client.Unity
         /// </summary>
         static global::Message.Module.Shop.ReviveCollection.ErrorCode Read(global::Message.Module.Shop.ReviveCollection.ErrorCode value, ProtoReader source)
         {
-            int __val = source.ReadInt32();
-            switch (__val)
+            int number = source.ReadInt32();
+            switch (number)
             {
-                case (int)0: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS; break;
-                case (int)1: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE; break;
-                case (int)2: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED; break;
-                case (int)3: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION; break;
-                case (int)4: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS; break;
-                case (int)99: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN; break;
-                default: source.ThrowEnumException(typeof(global::Message.Module.Shop.ReviveCollection.ErrorCode), __val); break;
+                case 0: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.SUCCESS; break;
+                case 1: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.FAILURE; break;
+                case 2: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_AUTHORIZED; break;
+                case 3: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.INVALID_CONNECTION; break;
+                case 4: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.NOT_ENOUGH_GEMS; break;
+                case 99: value = global::Message.Module.Shop.ReviveCollection.ErrorCode.UNKNOWN; break;
+                default: source.ThrowEnumException(typeof(global::Message.Module.Shop.ReviveCollection.ErrorCode), number); break;
             }
             return value;
         }
@@ -479,7 +472,7 @@ namespace Client.Unity
             int num1 = value.GuildIdx;
             // A GuildIdx of 0 is not written. The reader never sets the member in that case, so 0
             // must be its default for the round trip to hold.
-            if (num1 != (int)0)
+            if (num1 != 0)
             {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(num1, dest);
@@ -500,9 +493,9 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 switch (value.Result)
                 {
-                    case global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS : ProtoWriter.WriteInt32((int)0, dest); break;
-                    case global::Message.Module.Social.AddFirend.ErrorCode.FAILURE : ProtoWriter.WriteInt32((int)1, dest); break;
-                    case global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST : ProtoWriter.WriteInt32((int)2, dest); break;
+                    case global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS : ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Module.Social.AddFirend.ErrorCode.FAILURE : ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST : ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value.Result); break;
                 }
             
@@ -514,7 +507,7 @@ namespace Client.Unity
         /// </summary>
         static global::Message.Module.Social.AddFirend Read(global::Message.Module.Social.AddFirend value, ProtoReader source)
         {
-            global::Message.Module.Social.AddFirend.ErrorCode __enum_Result = default(global::Message.Module.Social.AddFirend.ErrorCode);
+            global::Message.Module.Social.AddFirend.ErrorCode result = default(global::Message.Module.Social.AddFirend.ErrorCode);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -536,10 +529,9 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Social.AddFirend __tmp2 = value;
-                        string __prop = source.ReadString();
+                        string name = source.ReadString();
                         // The null check keeps an existing Name if the reader yields no string.
-                        if (__prop != null) __tmp2.Name = __prop;
+                        if (name != null) value.Name = name;
                         continue;
                     case 3 :
                         if (value == null)
@@ -557,9 +549,8 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Social.AddFirend __tmp4 = value;
-                        string __prop4 = source.ReadString();
-                        if (__prop4 != null) __tmp4.GuildName = __prop4;
+                        string guildName = source.ReadString();
+                        if (guildName != null) value.GuildName = guildName;
                         continue;
                     case 5 :
                         if (value == null)
@@ -568,18 +559,17 @@ namespace Client.Unity
                             ProtoReader.NoteObject(val, source);
                             value = val;
                         }
-                        global::Message.Module.Social.AddFirend __tmp5 = value;
                     
-                        int __val = source.ReadInt32();
+                        int number = source.ReadInt32();
                         // Any number other than 0, 1 or 2 throws during read.
-                        switch (__val)
+                        switch (number)
                         {
-                            case (int)0 : __enum_Result = global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS; break;
-                            case (int)1 : __enum_Result = global::Message.Module.Social.AddFirend.ErrorCode.FAILURE; break;
-                            case (int)2 : __enum_Result = global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST; break;
-                            default: source.ThrowEnumException(typeof(global::Message.Module.Social.AddFirend.ErrorCode), __val); break;
+                            case 0 : result = global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS; break;
+                            case 1 : result = global::Message.Module.Social.AddFirend.ErrorCode.FAILURE; break;
+                            case 2 : result = global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST; break;
+                            default: source.ThrowEnumException(typeof(global::Message.Module.Social.AddFirend.ErrorCode), number); break;
                         }
-                        __tmp5.Result = __enum_Result;
+                        value.Result = result;
                         continue;
                     default:
                         if (value == null)
@@ -609,9 +599,9 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (value)
                 {
-                    case global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS : ProtoWriter.WriteInt32((int)0, dest); break;
-                    case global::Message.Module.Social.AddFirend.ErrorCode.FAILURE : ProtoWriter.WriteInt32((int)1, dest); break;
-                    case global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST : ProtoWriter.WriteInt32((int)2, dest); break;
+                    case global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS : ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Module.Social.AddFirend.ErrorCode.FAILURE : ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST : ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             
@@ -621,13 +611,13 @@ namespace Client.Unity
         /// </summary>
         static global::Message.Module.Social.AddFirend.ErrorCode Read(global::Message.Module.Social.AddFirend.ErrorCode value, ProtoReader source)
         {
-            int __val = source.ReadInt32();
-            switch (__val)
+            int number = source.ReadInt32();
+            switch (number)
             {
-                case (int)0: value = global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS; break;
-                case (int)1: value = global::Message.Module.Social.AddFirend.ErrorCode.FAILURE; break;
-                case (int)2: value = global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST; break;
-                default: source.ThrowEnumException(typeof(global::Message.Module.Social.AddFirend.ErrorCode), __val); break;
+                case 0: value = global::Message.Module.Social.AddFirend.ErrorCode.SUCCESS; break;
+                case 1: value = global::Message.Module.Social.AddFirend.ErrorCode.FAILURE; break;
+                case 2: value = global::Message.Module.Social.AddFirend.ErrorCode.WRONG_REQUEST; break;
+                default: source.ThrowEnumException(typeof(global::Message.Module.Social.AddFirend.ErrorCode), number); break;
             }
             return value;
         }
@@ -657,19 +647,19 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 switch (value.Platform)
                 {
-                    case Schema.Enums.Platform.Type.NONE : ProtoWriter.WriteInt32((int)0, dest); break;
-                    case Schema.Enums.Platform.Type.GUEST : ProtoWriter.WriteInt32((int)1, dest); break;
-                    case Schema.Enums.Platform.Type.GOOGLEPLAY : ProtoWriter.WriteInt32((int)2, dest); break;
-                    case Schema.Enums.Platform.Type.IOS : ProtoWriter.WriteInt32((int)3, dest); break;
-                    case Schema.Enums.Platform.Type.FACEBOOK : ProtoWriter.WriteInt32((int)4, dest); break;
-                    case Schema.Enums.Platform.Type.BIRDLEAGUE : ProtoWriter.WriteInt32((int)5, dest); break;
-                    case Schema.Enums.Platform.Type.TAE : ProtoWriter.WriteInt32((int)6, dest); break;
-                    case Schema.Enums.Platform.Type.WFM : ProtoWriter.WriteInt32((int)7, dest); break;
-                    case Schema.Enums.Platform.Type.VKONTAKTE : ProtoWriter.WriteInt32((int)8, dest); break;
-                    case Schema.Enums.Platform.Type.YANDEX : ProtoWriter.WriteInt32((int)9, dest); break;
-                    case Schema.Enums.Platform.Type.ALI : ProtoWriter.WriteInt32((int)10, dest); break;
-                    case Schema.Enums.Platform.Type.GMAIL : ProtoWriter.WriteInt32((int)11, dest); break;
-                    case Schema.Enums.Platform.Type.EthroType : ProtoWriter.WriteInt32((int)999, dest); break;
+                    case Schema.Enums.Platform.Type.NONE : ProtoWriter.WriteInt32(0, dest); break;
+                    case Schema.Enums.Platform.Type.GUEST : ProtoWriter.WriteInt32(1, dest); break;
+                    case Schema.Enums.Platform.Type.GOOGLEPLAY : ProtoWriter.WriteInt32(2, dest); break;
+                    case Schema.Enums.Platform.Type.IOS : ProtoWriter.WriteInt32(3, dest); break;
+                    case Schema.Enums.Platform.Type.FACEBOOK : ProtoWriter.WriteInt32(4, dest); break;
+                    case Schema.Enums.Platform.Type.BIRDLEAGUE : ProtoWriter.WriteInt32(5, dest); break;
+                    case Schema.Enums.Platform.Type.TAE : ProtoWriter.WriteInt32(6, dest); break;
+                    case Schema.Enums.Platform.Type.WFM : ProtoWriter.WriteInt32(7, dest); break;
+                    case Schema.Enums.Platform.Type.VKONTAKTE : ProtoWriter.WriteInt32(8, dest); break;
+                    case Schema.Enums.Platform.Type.YANDEX : ProtoWriter.WriteInt32(9, dest); break;
+                    case Schema.Enums.Platform.Type.ALI : ProtoWriter.WriteInt32(10, dest); break;
+                    case Schema.Enums.Platform.Type.GMAIL : ProtoWriter.WriteInt32(11, dest); break;
+                    case Schema.Enums.Platform.Type.EthroType : ProtoWriter.WriteInt32(999, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value.Platform); break;
                 }
             
@@ -684,9 +674,9 @@ namespace Client.Unity
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                     // The token must be closed by the EndSubItem below to finish the length prefix
                     // for this entry.
-                    SubItemToken __token_Infos = ProtoWriter.StartSubItem(en.Current, dest);
+                    SubItemToken infosToken = ProtoWriter.StartSubItem(en.Current, dest);
                     Write(en.Current, dest);
-                    ProtoWriter.EndSubItem(__token_Infos, dest);
+                    ProtoWriter.EndSubItem(infosToken, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(value, dest);
