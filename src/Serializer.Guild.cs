@@ -67,9 +67,9 @@ namespace Client.Unity
 
         private static void Write(global::Message.Module.Guild.GuildWarsTime obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(global::Message.Module.Guild.GuildWarsTime))
+            if (obj.GetType() != typeof(global::Message.Module.Guild.GuildWarsTime))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.GuildWarsTime), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.GuildWarsTime), obj.GetType());
             }
             long plunderStart = obj.PlunderStart;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -87,9 +87,9 @@ namespace Client.Unity
         {
             // Only the exact type is serialized here. A subclass would lose its extra fields, so
             // it is rejected instead.
-            if ((object)((object)obj).GetType() != (object)typeof(global::Message.Module.Guild.IsGuildMember))
+            if (obj.GetType() != typeof(global::Message.Module.Guild.IsGuildMember))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.IsGuildMember), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.IsGuildMember), obj.GetType());
             }
             int guildNo = obj.GuildNo;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -119,7 +119,7 @@ namespace Client.Unity
                 default:
                     // An enum value outside the six known grades aborts the write. The field
                     // header has already been emitted at that point.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)grade);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, grade);
                     break;
             }
             string guildName = obj.GuildName;
@@ -366,9 +366,9 @@ namespace Client.Unity
 
         private static void Write(global::Message.Module.Guild.LeaveGuild obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(global::Message.Module.Guild.LeaveGuild))
+            if (obj.GetType() != typeof(global::Message.Module.Guild.LeaveGuild))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.LeaveGuild), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.LeaveGuild), obj.GetType());
             }
             // A missing Result on read leaves the default; here the value is always written, even
             // when it is Success.
@@ -383,7 +383,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)result);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                     break;
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -457,7 +457,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
             }
         }
@@ -492,9 +492,9 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Message.Module.Guild.Mandate obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(global::Message.Module.Guild.Mandate))
+            if (obj.GetType() != typeof(global::Message.Module.Guild.Mandate))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.Mandate), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.Mandate), obj.GetType());
             }
             int memberIdx = obj.MemberIdx;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -510,7 +510,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)result);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                     // Mandate.Failed goes on the wire as 2, not 1; there is no mapping for 1. The
                     // reader expects the same numbers, so changing either side alone breaks
                     // round-tripping with the peer.
@@ -596,7 +596,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
             }
         }
@@ -624,9 +624,9 @@ namespace Client.Unity
 
         private static void Write(global::Message.Module.Guild.NameChange obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(global::Message.Module.Guild.NameChange))
+            if (obj.GetType() != typeof(global::Message.Module.Guild.NameChange))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.NameChange), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Guild.NameChange), obj.GetType());
             }
             // The name is field 1 here, unlike IsGuildMember, where it is field 3. The field
             // numbers are per message, not shared.
@@ -652,7 +652,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)result);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                     break;
             }
             global::Schema.Data.Currency currency = obj.Currency;
@@ -783,7 +783,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
             }
         }

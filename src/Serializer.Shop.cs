@@ -17,9 +17,9 @@ namespace Client.Unity
             // Exact type check. A subclass could carry extra members that this routine would
             // silently drop, so any derived type is rejected instead of being written as a partial
             // BuyShopItem.
-            if ((((object)message).GetType() != typeof(global::Message.Module.Shop.BuyShopItem)))
+            if (message.GetType() != typeof(global::Message.Module.Shop.BuyShopItem))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Shop.BuyShopItem), ((object)message).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Shop.BuyShopItem), message.GetType());
             }
 
             {
@@ -470,9 +470,9 @@ namespace Client.Unity
         {
             // Rejects subclasses for the same reason as BuyShopItem: their extra state would be
             // lost without any error.
-            if ((((object)message).GetType() != typeof(global::Message.Module.Shop.ChangeName)))
+            if (message.GetType() != typeof(global::Message.Module.Shop.ChangeName))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Shop.ChangeName), ((object)message).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Shop.ChangeName), message.GetType());
             }
 
             {
@@ -721,9 +721,9 @@ namespace Client.Unity
         private static void Write(global::Message.Module.Shop.DailyRewardTimeLeap message, global::ProtoBuf.ProtoWriter writer)
         {
             // Exact type check so that subclasses are not partially serialized.
-            if ((((object)message).GetType() != typeof(global::Message.Module.Shop.DailyRewardTimeLeap)))
+            if (message.GetType() != typeof(global::Message.Module.Shop.DailyRewardTimeLeap))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Shop.DailyRewardTimeLeap), ((object)message).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Shop.DailyRewardTimeLeap), message.GetType());
             }
 
             {

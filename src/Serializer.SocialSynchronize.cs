@@ -95,54 +95,54 @@ namespace Client.Unity {
 		{
 			// Only the exact Info type is accepted. A derived type would have fields this writer
 			// knows nothing about, so it throws instead of silently truncating.
-			if ((object)value.GetType() != (object)typeof(Message.Module.Social.FriendList.Info)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Social.FriendList.Info), value.GetType()); }
+			if (value.GetType() != typeof(Message.Module.Social.FriendList.Info)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Social.FriendList.Info), value.GetType()); }
 			{
 				// Idx is written even when it is 0, so the field is always present on the wire.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)value.Idx, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(value.Idx, dest);
 			}
 			{
-				System.String _localVar = value.Name;
+				System.String name = value.Name;
 				// Both null and "" are skipped. A reader therefore gets the property's initial
 				// value back in place of an empty name.
-				if(_localVar != default && _localVar != "")
+				if(name != default && name != "")
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.ProtoWriter.WriteString(_localVar, dest);
+					global::ProtoBuf.ProtoWriter.WriteString(name, dest);
 				}
 			}
 			{
-				int _localVar = value.GuildIdx;
+				int guildIdx = value.GuildIdx;
 				// Int32 values go out as varints. A negative value such as -1 costs 10 bytes,
 				// while 300 costs 2.
-				if(_localVar != default)
+				if(guildIdx != default)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(_localVar, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(guildIdx, dest);
 				}
 			}
 			{
-				System.String _localVar = value.GuildName;
-				if(_localVar != default && _localVar != "")
+				System.String guildName = value.GuildName;
+				if(guildName != default && guildName != "")
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.ProtoWriter.WriteString(_localVar, dest);
+					global::ProtoBuf.ProtoWriter.WriteString(guildName, dest);
 				}
 			}
 			{
-				int _localVar = value.ColosseumScore;
-				if(_localVar != default)
+				int colosseumScore = value.ColosseumScore;
+				if(colosseumScore != default)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(_localVar, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(colosseumScore, dest);
 				}
 			}
 			{
-				int _localVar = value.PlunderScore;
-				if(_localVar != default)
+				int plunderScore = value.PlunderScore;
+				if(plunderScore != default)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(_localVar, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(plunderScore, dest);
 				}
 			}
 			// Any unknown fields captured on read are appended after the known ones, so a round
@@ -163,12 +163,12 @@ namespace Client.Unity {
 					case 2:
 						if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Social.FriendList.Info(), source); }
 						{
-							System.String _localVar;
+							System.String name;
 							// Only a non-null result is assigned, so a property that already holds
 							// a value is not overwritten with null.
-							if(( _localVar = source.ReadString()) != default)
+							if(( name = source.ReadString()) != default)
 							{
-								value.Name = _localVar;
+								value.Name = name;
 							}
 						}
 						break;
@@ -179,10 +179,10 @@ namespace Client.Unity {
 					case 4:
 						if (value == null) { ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Social.FriendList.Info(), source); }
 						{
-							System.String _localVar;
-							if(( _localVar = source.ReadString()) != default)
+							System.String guildName;
+							if(( guildName = source.ReadString()) != default)
 							{
-								value.GuildName = _localVar;
+								value.GuildName = guildName;
 							}
 						}
 						break;
@@ -209,10 +209,10 @@ namespace Client.Unity {
 		/// </summary>
 		static void Write(Message.Module.Social.RemoveFirend value, global::ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != (object)typeof(Message.Module.Social.RemoveFirend)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Social.RemoveFirend), value.GetType()); }
+			if (value.GetType() != typeof(Message.Module.Social.RemoveFirend)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Social.RemoveFirend), value.GetType()); }
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)value.Idx, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(value.Idx, dest);
 			}
 			{
 				Message.Module.Social.RemoveFirend.ErrorCode val = value.Result;
@@ -297,7 +297,7 @@ namespace Client.Unity {
 		/// </summary>
 		static void Write(Message.Module.Synchronize.AchievementAction value, global::ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != (object)typeof(Message.Module.Synchronize.AchievementAction)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.AchievementAction), value.GetType()); }
+			if (value.GetType() != typeof(Message.Module.Synchronize.AchievementAction)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.AchievementAction), value.GetType()); }
 			{
 				Schema.Enums.AchievementAction.Type val = value.Type;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -315,13 +315,13 @@ namespace Client.Unity {
 				}
 			}
 			{
-				if (value.Values is {} _localVar)
+				if (value.Values is {} values)
 				{
-					for(var i = 0; i < _localVar.Count; ++i)
+					for(var i = 0; i < values.Count; ++i)
 					{
-						var item = _localVar[i];
+						var item = values[i];
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)item, dest);
+						global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
 					}
 				}
 			}
@@ -383,13 +383,13 @@ namespace Client.Unity {
 		/// </summary>
 		static void Write(Message.Module.Synchronize.AddBoon value, global::ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != (object)typeof(Message.Module.Synchronize.AddBoon)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.AddBoon), value.GetType()); }
+			if (value.GetType() != typeof(Message.Module.Synchronize.AddBoon)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.AddBoon), value.GetType()); }
 			{
-				if (value.Boons is {} _localVar)
+				if (value.Boons is {} boons)
 				{
-					for(var i = 0; i < _localVar.Count; ++i)
+					for(var i = 0; i < boons.Count; ++i)
 					{
-						var item = _localVar[i];
+						var item = boons[i];
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 						ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 						Write(item, dest);
@@ -429,13 +429,13 @@ namespace Client.Unity {
 		}
 		static void Write(Message.Module.Synchronize.Ads value, global::ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != (object)typeof(Message.Module.Synchronize.Ads)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.Ads), value.GetType()); }
+			if (value.GetType() != typeof(Message.Module.Synchronize.Ads)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.Ads), value.GetType()); }
 			{
-				if (value.Infos is {} _localVar)
+				if (value.Infos is {} infos)
 				{
-					for(var i = 0; i < _localVar.Count; ++i)
+					for(var i = 0; i < infos.Count; ++i)
 					{
-						var item = _localVar[i];
+						var item = infos[i];
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 						ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 						Write(item, dest);
@@ -479,13 +479,13 @@ namespace Client.Unity {
 		/// </summary>
 		static void Write(Message.Module.Synchronize.AreanaRanking value, global::ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != (object)typeof(Message.Module.Synchronize.AreanaRanking)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.AreanaRanking), value.GetType()); }
+			if (value.GetType() != typeof(Message.Module.Synchronize.AreanaRanking)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.AreanaRanking), value.GetType()); }
 			{
-				if (value.Infos is {} _localVar)
+				if (value.Infos is {} infos)
 				{
-					for(var i = 0; i < _localVar.Count; ++i)
+					for(var i = 0; i < infos.Count; ++i)
 					{
-						var item = _localVar[i];
+						var item = infos[i];
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 						ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 						Write(item, dest);
@@ -571,13 +571,13 @@ namespace Client.Unity {
 		/// </summary>
 		static void Write(Message.Module.Synchronize.Boon value, global::ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != (object)typeof(Message.Module.Synchronize.Boon)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.Boon), value.GetType()); }
+			if (value.GetType() != typeof(Message.Module.Synchronize.Boon)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Synchronize.Boon), value.GetType()); }
 			{
-				if (value.Boons is {} _localVar)
+				if (value.Boons is {} boons)
 				{
-					for(var i = 0; i < _localVar.Count; ++i)
+					for(var i = 0; i < boons.Count; ++i)
 					{
-						var item = _localVar[i];
+						var item = boons[i];
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 						ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 						Write(item, dest);
