@@ -28,27 +28,27 @@ namespace Client.Unity
                     case 2:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.GuildWarsTime val2 = new global::Message.Module.Guild.GuildWarsTime();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            obj = val2;
+                            global::Message.Module.Guild.GuildWarsTime val = new global::Message.Module.Guild.GuildWarsTime();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         obj.PlunderEnd = source.ReadInt64();
                         continue;
                     case 3:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.GuildWarsTime val3 = new global::Message.Module.Guild.GuildWarsTime();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            obj = val3;
+                            global::Message.Module.Guild.GuildWarsTime val = new global::Message.Module.Guild.GuildWarsTime();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         obj.PlunderNext = source.ReadInt64();
                         continue;
                     default:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.GuildWarsTime val4 = new global::Message.Module.Guild.GuildWarsTime();
-                            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                            obj = val4;
+                            global::Message.Module.Guild.GuildWarsTime val = new global::Message.Module.Guild.GuildWarsTime();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         // Unknown field numbers are kept instead of being dropped, so they can be
                         // written out again.
@@ -58,9 +58,9 @@ namespace Client.Unity
             // An empty message (no fields at all) still yields a fresh instance, never null.
             if (obj == null)
             {
-                global::Message.Module.Guild.GuildWarsTime val5 = new global::Message.Module.Guild.GuildWarsTime();
-                global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                obj = val5;
+                global::Message.Module.Guild.GuildWarsTime val = new global::Message.Module.Guild.GuildWarsTime();
+                global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                obj = val;
             }
             return obj;
         }
@@ -189,9 +189,9 @@ namespace Client.Unity
                     default:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val8 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val8, source);
-                            obj = val8;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         source.AppendExtensionData(obj);
                         continue;
@@ -207,9 +207,9 @@ namespace Client.Unity
                     case 2:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val2 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            obj = val2;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
                             int value = source.ReadInt32();
@@ -245,9 +245,9 @@ namespace Client.Unity
                     case 3:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val3 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            obj = val3;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
                             string text = source.ReadString();
@@ -262,18 +262,18 @@ namespace Client.Unity
                     case 4:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val4 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                            obj = val4;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         obj.MasterIdx = source.ReadInt32();
                         continue;
                     case 5:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val5 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                            obj = val5;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
                             string text2 = source.ReadString();
@@ -286,36 +286,36 @@ namespace Client.Unity
                     case 6:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val6 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-                            obj = val6;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         obj.Level = source.ReadInt32();
                         continue;
                     case 7:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val7 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val7, source);
-                            obj = val7;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         obj.JoinLevel = source.ReadInt32();
                         continue;
                     case 8:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val9 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val9, source);
-                            obj = val9;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         obj.Public = source.ReadBoolean();
                         continue;
                     case 9:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.IsGuildMember val10 = new global::Message.Module.Guild.IsGuildMember();
-                            global::ProtoBuf.ProtoReader.NoteObject(val10, source);
-                            obj = val10;
+                            global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
                             // Reuses an existing list, so repeated occurrences of field 9 append
@@ -345,21 +345,21 @@ namespace Client.Unity
                                 // In the packed form, the length prefix bounds the sub-item.
                                 // HasSubValue stops at that boundary, so an empty block adds
                                 // nothing.
-                                global::ProtoBuf.SubItemToken val11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     list.Add(source.ReadInt32());
                                 }
-                                global::ProtoBuf.ProtoReader.EndSubItem(val11, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
                             continue;
                         }
                 }
             if (obj is null)
             {
-                global::Message.Module.Guild.IsGuildMember val12 = new global::Message.Module.Guild.IsGuildMember();
-                global::ProtoBuf.ProtoReader.NoteObject(val12, source);
-                obj = val12;
+                global::Message.Module.Guild.IsGuildMember val = new global::Message.Module.Guild.IsGuildMember();
+                global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                obj = val;
             }
             return obj;
         }
@@ -425,18 +425,18 @@ namespace Client.Unity
                     default:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.LeaveGuild val2 = new global::Message.Module.Guild.LeaveGuild();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            obj = val2;
+                            global::Message.Module.Guild.LeaveGuild val = new global::Message.Module.Guild.LeaveGuild();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         source.AppendExtensionData(obj);
                         continue;
                 }
             if (obj == null)
             {
-                global::Message.Module.Guild.LeaveGuild val3 = new global::Message.Module.Guild.LeaveGuild();
-                global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                obj = val3;
+                global::Message.Module.Guild.LeaveGuild val = new global::Message.Module.Guild.LeaveGuild();
+                global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                obj = val;
             }
             return obj;
         }
@@ -540,9 +540,9 @@ namespace Client.Unity
                     case 2:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.Mandate val2 = new global::Message.Module.Guild.Mandate();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            obj = val2;
+                            global::Message.Module.Guild.Mandate val = new global::Message.Module.Guild.Mandate();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
                             int value = source.ReadInt32();
@@ -566,18 +566,18 @@ namespace Client.Unity
                     default:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.Mandate val3 = new global::Message.Module.Guild.Mandate();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            obj = val3;
+                            global::Message.Module.Guild.Mandate val = new global::Message.Module.Guild.Mandate();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         source.AppendExtensionData(obj);
                         continue;
                 }
             if (obj == null)
             {
-                global::Message.Module.Guild.Mandate val4 = new global::Message.Module.Guild.Mandate();
-                global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                obj = val4;
+                global::Message.Module.Guild.Mandate val = new global::Message.Module.Guild.Mandate();
+                global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                obj = val;
             }
             return obj;
         }
@@ -681,9 +681,9 @@ namespace Client.Unity
                     case 1:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.NameChange val2 = new global::Message.Module.Guild.NameChange();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            obj = val2;
+                            global::Message.Module.Guild.NameChange val = new global::Message.Module.Guild.NameChange();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
                             string text = source.ReadString();
@@ -696,9 +696,9 @@ namespace Client.Unity
                     case 2:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.NameChange val3 = new global::Message.Module.Guild.NameChange();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            obj = val3;
+                            global::Message.Module.Guild.NameChange val = new global::Message.Module.Guild.NameChange();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
                             int value = source.ReadInt32();
@@ -723,43 +723,42 @@ namespace Client.Unity
                     case 3:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.NameChange val4 = new global::Message.Module.Guild.NameChange();
-                            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                            obj = val4;
+                            global::Message.Module.Guild.NameChange val = new global::Message.Module.Guild.NameChange();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         {
-                            global::Message.Module.Guild.NameChange val = obj;
                             // The existing currency is passed in, so a repeated field 3 is merged
                             // into the same object instead of replacing it.
                             global::Schema.Data.Currency currency = obj.Currency;
                             // The sub-item must be ended even when the nested read returns null;
                             // otherwise the reader's position stays inside the nested block.
-                            global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Schema.Data.Currency val6 = Read(currency, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(val5, source);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Schema.Data.Currency readCurrency = Read(currency, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // Currency is assigned only when the nested read produced an object,
                             // so the existing value is kept otherwise.
-                            if (val6 != null)
+                            if (readCurrency != null)
                             {
-                                val.Currency = val6;
+                                obj.Currency = readCurrency;
                             }
                             continue;
                         }
                     default:
                         if (obj is null)
                         {
-                            global::Message.Module.Guild.NameChange val7 = new global::Message.Module.Guild.NameChange();
-                            global::ProtoBuf.ProtoReader.NoteObject(val7, source);
-                            obj = val7;
+                            global::Message.Module.Guild.NameChange val = new global::Message.Module.Guild.NameChange();
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                            obj = val;
                         }
                         source.AppendExtensionData(obj);
                         continue;
                 }
             if (obj == null)
             {
-                global::Message.Module.Guild.NameChange val8 = new global::Message.Module.Guild.NameChange();
-                global::ProtoBuf.ProtoReader.NoteObject(val8, source);
-                obj = val8;
+                global::Message.Module.Guild.NameChange val = new global::Message.Module.Guild.NameChange();
+                global::ProtoBuf.ProtoReader.NoteObject(val, source);
+                obj = val;
             }
             return obj;
         }

@@ -187,7 +187,6 @@ namespace Client.Unity
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 message = created;
                             }
-                            global::Message.Module.Shop.BuyShopItem target = message;
                             int value = reader.ReadInt32();
                             // This is the inverse of the writer's table: 0–6 and 99. Any other
                             // integer, for example 7 from a newer server, throws rather than being
@@ -196,42 +195,42 @@ namespace Client.Unity
                             {
                                 case 0:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.SUCCESS;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.SUCCESS;
                                     }
                                     break;
                                 case 1:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.CURRENCY_LOCK;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.CURRENCY_LOCK;
                                     }
                                     break;
                                 case 2:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.SHORTAGE_OF_CURRENCY;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.SHORTAGE_OF_CURRENCY;
                                     }
                                     break;
                                 case 3:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.INVALID_DATA;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.INVALID_DATA;
                                     }
                                     break;
                                 case 4:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.DATA_NOT_FOUND;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.DATA_NOT_FOUND;
                                     }
                                     break;
                                 case 5:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.SOLD_OUT;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.SOLD_OUT;
                                     }
                                     break;
                                 case 6:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.PURCHASE_LIMIT_COUNT;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.PURCHASE_LIMIT_COUNT;
                                     }
                                     break;
                                 case 99:
                                     {
-                                        target.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.UNKNOWN;
+                                        message.Result = global::Message.Module.Shop.BuyShopItem.ErrorCode.UNKNOWN;
                                     }
                                     break;
                                 default:
@@ -251,7 +250,6 @@ namespace Client.Unity
                                 message = created;
                             }
                             {
-                                global::Message.Module.Shop.BuyShopItem target = message;
                                 // The existing Currency is passed in so the nested Read merges
                                 // into it. Two field-3 records therefore combine rather than the
                                 // second replacing the first.
@@ -263,7 +261,7 @@ namespace Client.Unity
                                 // existing Currency from being overwritten with null.
                                 if ((currency != null))
                                 {
-                                    target.Currency = currency;
+                                    message.Currency = currency;
                                 }
                             }
                         }
@@ -554,13 +552,12 @@ namespace Client.Unity
                                 message = created;
                             }
                             {
-                                global::Message.Module.Shop.ChangeName target = message;
                                 string name = reader.ReadString();
                                 // This guard keeps a previously set Name from being cleared if
                                 // ReadString ever yields null.
                                 if ((name != null))
                                 {
-                                    target.Name = name;
+                                    message.Name = name;
                                 }
                             }
                         }
@@ -573,7 +570,6 @@ namespace Client.Unity
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 message = created;
                             }
-                            global::Message.Module.Shop.ChangeName target = message;
                             int value = reader.ReadInt32();
                             // Only 0, 1 and 99 are accepted. Any other code throws instead of
                             // producing an out-of-range enum.
@@ -581,17 +577,17 @@ namespace Client.Unity
                             {
                                 case 0: 
                                 { 
-                                    target.Result = global::Message.Module.Shop.ChangeName.ErrorCode.SUCCESS; 
+                                    message.Result = global::Message.Module.Shop.ChangeName.ErrorCode.SUCCESS; 
                                 }
                                     break;
                                 case 1: 
                                 { 
-                                    target.Result = global::Message.Module.Shop.ChangeName.ErrorCode.DUPLICATED_NAME; 
+                                    message.Result = global::Message.Module.Shop.ChangeName.ErrorCode.DUPLICATED_NAME; 
                                 }
                                     break;
                                 case 99: 
                                 { 
-                                    target.Result = global::Message.Module.Shop.ChangeName.ErrorCode.UNKNOWN; 
+                                    message.Result = global::Message.Module.Shop.ChangeName.ErrorCode.UNKNOWN; 
                                 }
                                     break;
                                 default: 
@@ -611,7 +607,6 @@ namespace Client.Unity
                                 message = created;
                             }
                             {
-                                global::Message.Module.Shop.ChangeName target = message;
                                 // Passing the current Currency lets repeated field-3 records merge
                                 // into a single object.
                                 global::Schema.Data.Currency current = message.Currency;
@@ -620,7 +615,7 @@ namespace Client.Unity
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 if ((currency != null))
                                 {
-                                    target.Currency = currency;
+                                    message.Currency = currency;
                                 }
                             }
                         }
@@ -821,7 +816,6 @@ namespace Client.Unity
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 message = created;
                             }
-                            global::Message.Module.Shop.DailyRewardTimeLeap target = message;
                             int value = reader.ReadInt32();
                             // Only 0, 1, 2 and 99 are valid here. A code that is valid for another
                             // message, such as 5 (SOLD_OUT in BuyShopItem), throws.
@@ -829,26 +823,26 @@ namespace Client.Unity
                             {
                                 case 0:
                                     {
-                                        target.Result = global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode.SUCCESS;
+                                        message.Result = global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode.SUCCESS;
                                     }
                                     break;
                                 case 1:
                                     {
-                                        target.Result =
+                                        message.Result =
                                             global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode
                                                 .ALREADY_RECEIVED_REWARD;
                                     }
                                     break;
                                 case 2:
                                     {
-                                        target.Result =
+                                        message.Result =
                                             global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode
                                                 .INVALID_TIMELEAP_ID;
                                     }
                                     break;
                                 case 99:
                                     {
-                                        target.Result = global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode.UNKNOWN;
+                                        message.Result = global::Message.Module.Shop.DailyRewardTimeLeap.ErrorCode.UNKNOWN;
                                     }
                                     break;
                                 default:
@@ -870,7 +864,6 @@ namespace Client.Unity
                                 message = created;
                             }
                             {
-                                global::Message.Module.Shop.DailyRewardTimeLeap target = message;
                                 // Repeated Currency fields merge into the existing object instead
                                 // of replacing it.
                                 global::Schema.Data.Currency current = message.Currency;
@@ -879,7 +872,7 @@ namespace Client.Unity
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 if ((currency != null))
                                 {
-                                    target.Currency = currency;
+                                    message.Currency = currency;
                                 }
                             }
                         }

@@ -19,16 +19,16 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.ServerBillingLogDatePrev) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.ServerBillingLogDatePrev), a.GetType ());
 			}
-			int field0 = a.Strand;
+			int strand = a.Strand;
 			// The key byte is (field << 3) | wire type, so field 1 Variant is 0x08 and field 2
 			// String is 0x12. Strand is always written, even when it is 0.
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
 			// Int32 is written as a plain varint, not zigzag. A negative value such as -1
 			// therefore takes ten bytes.
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
-			List <Schema.Data.BillingLog> field1 = a.Logs;
-			if ( field1 != null ) {
-				foreach ( Schema.Data.BillingLog instance in field1 ) {
+			ProtoBuf.ProtoWriter.WriteInt32 (strand, b);
+			List <Schema.Data.BillingLog> logs = a.Logs;
+			if ( logs != null ) {
+				foreach ( Schema.Data.BillingLog instance in logs ) {
 					// Every element gets its own header, with no packed encoding. A null list
 					// writes nothing, and the reader cannot tell that apart from an empty list.
 					ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, b);
@@ -82,14 +82,13 @@ namespace Client.Unity
 						// outer loop again.
 						int fieldnum = b.FieldNumber;
 						do {
-							List <Schema.Data.BillingLog> target = list;
 							// Each log entry is a length-prefixed sub-message. The token limits
 							// the nested Read to that many bytes, so the nested loop ends at the
 							// entry's boundary rather than at the end of the stream.
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (b);
 							Schema.Data.BillingLog item = Read ((Schema.Data.BillingLog) null, b);
 							ProtoBuf.ProtoReader.EndSubItem (token, b);
-							target.Add (item);
+							list.Add (item);
 						} while ( b.TryReadFieldHeader (fieldnum) );
 					}
 				} else {
@@ -120,12 +119,12 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.ServerLogDate) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.ServerLogDate), a.GetType ());
 			}
-			long field0 = a.BeginDate;
+			long beginDate = a.BeginDate;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64 (field0, b);
-			List <Schema.Data.Log> field1 = a.Logs;
-			if ( field1 != null ) {
-				foreach ( Schema.Data.Log instance in field1 ) {
+			ProtoBuf.ProtoWriter.WriteInt64 (beginDate, b);
+			List <Schema.Data.Log> logs = a.Logs;
+			if ( logs != null ) {
+				foreach ( Schema.Data.Log instance in logs ) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, b);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem (instance, b);
 					Serializer.Write (instance, b);
@@ -162,11 +161,10 @@ namespace Client.Unity
 						}
 						int fieldnum = b.FieldNumber;
 						do {
-							List <Schema.Data.Log> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (b);
 							Schema.Data.Log item = Read ((Schema.Data.Log) null, b);
 							ProtoBuf.ProtoReader.EndSubItem (token, b);
-							target.Add (item);
+							list.Add (item);
 						} while ( b.TryReadFieldHeader (fieldnum) );
 					}
 				} else {
@@ -194,12 +192,12 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.ServerLogDateNext) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.ServerLogDateNext), a.GetType ());
 			}
-			int field0 = a.Strand;
+			int strand = a.Strand;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
-			List <Schema.Data.Log> field1 = a.Logs;
-			if ( field1 != null ) {
-				foreach ( Schema.Data.Log instance in field1 ) {
+			ProtoBuf.ProtoWriter.WriteInt32 (strand, b);
+			List <Schema.Data.Log> logs = a.Logs;
+			if ( logs != null ) {
+				foreach ( Schema.Data.Log instance in logs ) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, b);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem (instance, b);
 					Serializer.Write (instance, b);
@@ -237,11 +235,10 @@ namespace Client.Unity
 						}
 						int fieldnum = b.FieldNumber;
 						do {
-							List <Schema.Data.Log> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (b);
 							Schema.Data.Log item = Read ((Schema.Data.Log) null, b);
 							ProtoBuf.ProtoReader.EndSubItem (token, b);
-							target.Add (item);
+							list.Add (item);
 						} while ( b.TryReadFieldHeader (fieldnum) );
 					}
 				} else {
@@ -269,12 +266,12 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.ServerLogDatePrev) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.ServerLogDatePrev), a.GetType ());
 			}
-			int field0 = a.Strand;
+			int strand = a.Strand;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
-			List <Schema.Data.Log> field1 = a.Logs;
-			if ( field1 != null ) {
-				foreach ( Schema.Data.Log instance in field1 ) {
+			ProtoBuf.ProtoWriter.WriteInt32 (strand, b);
+			List <Schema.Data.Log> logs = a.Logs;
+			if ( logs != null ) {
+				foreach ( Schema.Data.Log instance in logs ) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, b);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem (instance, b);
 					Serializer.Write (instance, b);
@@ -311,11 +308,10 @@ namespace Client.Unity
 						}
 						int fieldnum = b.FieldNumber;
 						do {
-							List <Schema.Data.Log> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (b);
 							Schema.Data.Log item = Read ((Schema.Data.Log) null, b);
 							ProtoBuf.ProtoReader.EndSubItem (token, b);
-							target.Add (item);
+							list.Add (item);
 						} while ( b.TryReadFieldHeader (fieldnum) );
 					}
 				} else {
@@ -382,11 +378,10 @@ namespace Client.Unity
 					}
 					int fieldnum = b.FieldNumber;
 					do {
-						List <Message.Module.Tool.ServerUserCount.Info> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (b);
 						Message.Module.Tool.ServerUserCount.Info item = Read ((Message.Module.Tool.ServerUserCount.Info) null, b);
 						ProtoBuf.ProtoReader.EndSubItem (token, b);
-						target.Add (item);
+						list.Add (item);
 					} while ( b.TryReadFieldHeader (fieldnum) );
 				}
 			}
@@ -413,10 +408,10 @@ namespace Client.Unity
 				ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.String, b);
 				ProtoBuf.ProtoWriter.WriteString (text, b);
 			}
-			int field2 = a.UserCount;
+			int userCount = a.UserCount;
 			// UserCount is always written, including 0.
 			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field2, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (userCount, b);
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
 
@@ -449,11 +444,10 @@ namespace Client.Unity
 						ProtoBuf.ProtoReader.NoteObject (instance, b);
 						a = instance;
 					}
-					Message.Module.Tool.ServerUserCount.Info info = a;
 					string str = b.ReadString ();
 					// The name is only assigned when the reader returns a non-null string.
 					if ( str != null ) {
-						info.ServerName = str;
+						a.ServerName = str;
 					}
 				}
 			}
@@ -474,15 +468,15 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.SetBlackRudder) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.SetBlackRudder), a.GetType ());
 			}
-			int field0 = a.BlackRudder;
+			int blackRudder = a.BlackRudder;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
-			long field1 = a.RefreshTime;
+			ProtoBuf.ProtoWriter.WriteInt32 (blackRudder, b);
+			long refreshTime = a.RefreshTime;
 			// A RefreshTime of 0 is not written. On read, an absent field 2 leaves whatever
 			// RefreshTime the object already holds, so 0 and "not set" look the same on the wire.
-			if ( field1 != 0L ) {
+			if ( refreshTime != 0L ) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt64 (field1, b);
+				ProtoBuf.ProtoWriter.WriteInt64 (refreshTime, b);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
@@ -536,9 +530,9 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.SetCash) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.SetCash), a.GetType ());
 			}
-			int field0 = a.Cash;
+			int cash = a.Cash;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (cash, b);
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
 
@@ -581,9 +575,9 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.SetGold) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.SetGold), a.GetType ());
 			}
-			int field0 = a.Gold;
+			int gold = a.Gold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (gold, b);
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
 
@@ -623,9 +617,9 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.SetHonor) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.SetHonor), a.GetType ());
 			}
-			int field0 = a.Honor;
+			int honor = a.Honor;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (honor, b);
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
 
@@ -665,9 +659,9 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.SetMagicBeer) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.SetMagicBeer), a.GetType ());
 			}
-			int field0 = a.MagicBeer;
+			int magicBeer = a.MagicBeer;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (magicBeer, b);
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
 
@@ -708,14 +702,14 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.SetRudder) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.SetRudder), a.GetType ());
 			}
-			int field0 = a.Rudder;
+			int rudder = a.Rudder;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
-			long field1 = a.RefreshTime;
+			ProtoBuf.ProtoWriter.WriteInt32 (rudder, b);
+			long refreshTime = a.RefreshTime;
 			// RefreshTime is left out when it is 0.
-			if ( field1 != 0L ) {
+			if ( refreshTime != 0L ) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt64 (field1, b);
+				ProtoBuf.ProtoWriter.WriteInt64 (refreshTime, b);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
@@ -768,14 +762,14 @@ namespace Client.Unity
 			if ( a.GetType () != typeof(Message.Module.Tool.SetTicket) ) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Message.Module.Tool.SetTicket), a.GetType ());
 			}
-			int field0 = a.Ticket;
+			int ticket = a.Ticket;
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32 (field0, b);
-			long field1 = a.RefreshTime;
+			ProtoBuf.ProtoWriter.WriteInt32 (ticket, b);
+			long refreshTime = a.RefreshTime;
 			// RefreshTime is left out when it is 0, as in SetRudder.
-			if ( field1 != 0L ) {
+			if ( refreshTime != 0L ) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt64 (field1, b);
+				ProtoBuf.ProtoWriter.WriteInt64 (refreshTime, b);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
 		}
